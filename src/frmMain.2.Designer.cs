@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VC_Savegame_Editor
 {
-    [DesignerGenerated()]
     public partial class frmMain : System.Windows.Forms.Form
     {
 

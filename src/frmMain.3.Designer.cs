@@ -9,7 +9,6 @@ using VC_Savegame_Editor.My;
 
 namespace VC_Savegame_Editor
 {
-    [DesignerGenerated()]
     public partial class frmMain : Form
     {
         internal virtual Label lblAngle

@@ -1,0 +1,97 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace VC_Savegame_Editor
+{
+	/// <summary>
+	/// The map (map.jpg): marks of pickups, cars or weapon pickups, reading the game coordinates of a point,
+	/// and dragging the vehicle filter's custom zone.
+	/// </summary>
+	public partial class dlgMap : Form
+	{
+		public Size mapOrigSize;
+		public PictureBox[] objectz = new PictureBox[0];
+		/// <summary>What the marks are: 0 pickups, 1 cars, 2 weapon pickups, 3 rampages; -1 reads coordinates.</summary>
+		public int ShownItems = -1;
+		/// <summary>Set while the vehicle filter's custom zone is dragged on the map.</summary>
+		public bool DrawingZone;
+		private Point ZoneStart;
+
+		public dlgMap()
+		{
+			InitializeComponent();
+		}
+
+		public void RefreshScrollBars()
+		{
+			pnlMap.AutoScrollMinSize = picMap.Size;
+		}
+
+		public void CreateMarks(int count)
+		{
+			DeleteMarks();
+			lblInfo.Text = "";
+			picInfo.Visible = false;
+			picMap.Cursor = Cursors.Default;
+			objectz = new PictureBox[count];
+			for (int i = 0; i < count; i++)
+			{
+				objectz[i] = new PictureBox();
+				objectz[i].BackColor = Color.Red;
+				objectz[i].BorderStyle = BorderStyle.FixedSingle;
+				objectz[i].Size = new Size(7, 7);
+				picMap.Controls.Add(objectz[i]);
+			}
+		}
+
+		public void DeleteMarks()
+		{
+			foreach (PictureBox mark in objectz)
+			{
+				ttObjectNames.SetToolTip(mark, null);
+				mark.Dispose();
+			}
+			objectz = new PictureBox[0];
+		}
+
+		private void picMap_MouseDown(object sender, MouseEventArgs e)
+		{
+			if (DrawingZone && e.Button == MouseButtons.Left)
+			{
+				ZoneStart = e.Location;
+				RectangleShape1.Bounds = new Rectangle(e.Location, Size.Empty);
+				RectangleShape1.Visible = true;
+			}
+		}
+
+		private void picMap_MouseMove(object sender, MouseEventArgs e)
+		{
+			if (DrawingZone && e.Button == MouseButtons.Left)
+				RectangleShape1.Bounds = Rectangle.FromLTRB(Math.Min(ZoneStart.X, e.X), Math.Min(ZoneStart.Y, e.Y), Math.Max(ZoneStart.X, e.X), Math.Max(ZoneStart.Y, e.Y));
+		}
+
+		private void picMap_MouseUp(object sender, MouseEventArgs e)
+		{
+			if (DrawingZone && e.Button == MouseButtons.Left)
+			{
+				picMap_MouseMove(sender, e);
+				DialogResult = DialogResult.OK;
+			}
+			else if (ShownItems == -1)
+			{
+				lblInfo.Text = mdlMisc.CoordToStr2D(mdlMisc.LocationToCoord(e.Location));
+			}
+		}
+
+		private void dlgMap_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// frmMain gives the default instance its map only once: closing the window hides it
+			if (!Modal && e.CloseReason == CloseReason.UserClosing)
+			{
+				e.Cancel = true;
+				Hide();
+			}
+		}
+	}
+}
