@@ -574,6 +574,7 @@ namespace VC_Savegame_Editor
 					else
 					{
 						text = "";
+						now = default(DateTime);
 					}
 					mdlViceAnimator.CreateSaveFileBitmap(text2, now, num);
 					SaveFileSlot obj = sfs[num];
@@ -747,14 +748,7 @@ namespace VC_Savegame_Editor
 
 		private void frmMain_Click(object sender, EventArgs e)
 		{
-			if (mdlViceAnimator.SlotNextTime > -1)
-			{
-				LoadFileFromViceMenu(Conversions.ToString(loadMenu[mdlViceAnimator.SlotNextTime].Tag));
-			}
-			else
-			{
-				LoadFileFromViceMenu(Conversions.ToString(loadMenu[mdlViceAnimator.ActiveSFSlot].Tag));
-			}
+			LoadFileFromViceMenu();
 		}
 
 		private void frmMain_KeyUp(object sender, KeyEventArgs e)

@@ -796,6 +796,10 @@ namespace VC_Savegame_Editor
         {
             loadMenu = new ToolStripMenuItem[8] { SaveFile1NotPresentToolStripMenuItem, SaveFile2NotPresentToolStripMenuItem, SaveFile3NotPresentToolStripMenuItem, SaveFile4NotPresentToolStripMenuItem, SaveFile5NotPresentToolStripMenuItem, SaveFile6NotPresentToolStripMenuItem, SaveFile7NotPresentToolStripMenuItem, SaveFile8NotPresentToolStripMenuItem };
             saveMenu = new ToolStripMenuItem[8] { SaveFile1NotPresentToolStripMenuItem1, SaveFile2NotPresentToolStripMenuItem1, SaveFile3NotPresentToolStripMenuItem1, SaveFile4NotPresentToolStripMenuItem1, SaveFile5NotPresentToolStripMenuItem1, SaveFile6NotPresentToolStripMenuItem1, SaveFile7NotPresentToolStripMenuItem1, SaveFile8NotPresentToolStripMenuItem1 };
+            foreach (ToolStripMenuItem item in loadMenu)
+                item.Click += SaveFileNotPresentToolStripMenuItem_Click;
+            foreach (ToolStripMenuItem item in saveMenu)
+                item.Click += SaveFileNotPresentToolStripMenuItem1_Click;
         }
     }
 }

@@ -479,7 +479,7 @@ namespace VC_Savegame_Editor
 		{
             int i;
             for (i = 0; i <= name.Length - 1; i++)
-				mdlAddress.sfBytes[4 + i * 2] = (byte)name[i];
+				mdlAddress.sfBytes[4 + i * 2] = (byte)Strings.Asc(name[i]);
 			mdlAddress.sfBytes[4 + i * 2] = 0;
 		}
 
@@ -672,6 +672,7 @@ namespace VC_Savegame_Editor
                 mdlAddress.SetByte(i + 32, tVeh.Color1);
                 mdlAddress.SetByte(i + 33, tVeh.Color2);
                 mdlAddress.SetByte(i + 28, tVeh.ProofFlags);
+                mdlAddress.SetByte(i + 34, tVeh.Radio);
 			}
 		}
 

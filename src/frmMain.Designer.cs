@@ -210,6 +210,7 @@ namespace VC_Savegame_Editor
             resources.ApplyResources(this.BetöltésToolStripMenuItem, "BetöltésToolStripMenuItem");
             //OpenFileToolStripMenuItem
             this.OpenFileToolStripMenuItem.Name = "OpenFileToolStripMenuItem";
+            this.OpenFileToolStripMenuItem.Click += OpenFileToolStripMenuItem_Click;
             resources.ApplyResources(this.OpenFileToolStripMenuItem, "OpenFileToolStripMenuItem");
             //ReloadToolStripMenuItem
             this.ReloadToolStripMenuItem.Name = "ReloadToolStripMenuItem";
@@ -262,6 +263,7 @@ namespace VC_Savegame_Editor
             resources.ApplyResources(this.SaveToolStripMenuItem, "SaveToolStripMenuItem");
             //SaveAsToolStripMenuItem
             this.SaveAsToolStripMenuItem.Name = "SaveAsToolStripMenuItem";
+            this.SaveAsToolStripMenuItem.Click += SaveAsToolStripMenuItem_Click;
             resources.ApplyResources(this.SaveAsToolStripMenuItem, "SaveAsToolStripMenuItem");
             //ToolStripSeparator3
             this.ToolStripSeparator3.Name = "ToolStripSeparator3";
@@ -301,6 +303,7 @@ namespace VC_Savegame_Editor
             resources.ApplyResources(this.ToolStripSeparator1, "ToolStripSeparator1");
             //ExitToolStripMenuItem
             this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
+            this.ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
             resources.ApplyResources(this.ExitToolStripMenuItem, "ExitToolStripMenuItem");
             //MapToolStripMenuItem
             this.MapToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -710,6 +713,7 @@ namespace VC_Savegame_Editor
             this.cboFilter.Items.AddRange(new object[] { resources.GetString("cboFilter.Items") });
             resources.ApplyResources(this.cboFilter, "cboFilter");
             this.cboFilter.Name = "cboFilter";
+            this.cboFilter.SelectedIndexChanged += cboFilter_SelectedIndexChanged;
             //lblFilter
             resources.ApplyResources(this.lblFilter, "lblFilter");
             this.lblFilter.Name = "lblFilter";
