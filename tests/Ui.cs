@@ -47,7 +47,7 @@ namespace VC_Savegame_Editor.Tests
 		/// Starts the program's main window (the default instance, as Program.Main runs it) in a new home
 		/// whose save folder holds the given slots, in a work folder that holds map.jpg.
 		/// </summary>
-		public static frmMain Start(IDictionary<int, SaveFile> slots = null, string settings = null)
+		public static frmMain Start(IDictionary<int, SaveFile> slots = null, string settings = null, bool map = true)
 		{
 			if (current != null)
 				foreach (Form form in new Form[] { current, MyProject.Forms.dlgMap, MyProject.Forms.dlgSettings, MyProject.Forms.dlgVehicleFilter, MyProject.Forms.dlgColorSelection })
@@ -61,7 +61,8 @@ namespace VC_Savegame_Editor.Tests
 			Directory.CreateDirectory(SaveFolder);
 			foreach (KeyValuePair<int, SaveFile> slot in slots ?? new Dictionary<int, SaveFile>())
 				slot.Value.Write(SlotPath(slot.Key));
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "map.jpg"), Path.Combine(home, "map.jpg"));
+			if (map)
+				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "map.jpg"), Path.Combine(home, "map.jpg"));
 			if (settings != null)
 				File.WriteAllText(Path.Combine(home, "settings.ini"), settings);
 			Environment.CurrentDirectory = home;
@@ -118,7 +119,10 @@ namespace VC_Savegame_Editor.Tests
 					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 					if (text != null)
 						messages.Add((string)text.GetValue(form));
-					answer(form);
+					// answered from the message loop, not inside Tick: Mono fires no Tick of a timer whose Tick runs,
+					// so a dialog that the answer itself opens is caught by a later Tick
+					Form modal = form;
+					modal.BeginInvoke(new Action(() => answer(modal)));
 				}
 			};
 			timer.Start();
