@@ -14,6 +14,7 @@ namespace VC_Savegame_Editor
 			this.picInfo = new PictureBox();
 			this.lblInfo = new Label();
 			this.ttObjectNames = new ToolTip(this.components);
+			this.ttObjectNames.ShowAlways = true;
 			((System.ComponentModel.ISupportInitialize)this.picMap).BeginInit();
 			((System.ComponentModel.ISupportInitialize)this.picInfo).BeginInit();
 			this.pnlMap.SuspendLayout();

@@ -355,13 +355,13 @@ namespace VC_Savegame_Editor
             {
                 if (_ToolStripComboBox2 != null)
                 {
-                    _ToolStripComboBox2.Click -= ToolStripComboBox2_Click;
+                    _ToolStripComboBox2.SelectedIndexChanged -= ToolStripComboBox2_Click;
                 }
 
                 _ToolStripComboBox2 = value;
                 if (_ToolStripComboBox2 != null)
                 {
-                    _ToolStripComboBox2.Click += ToolStripComboBox2_Click;
+                    _ToolStripComboBox2.SelectedIndexChanged += ToolStripComboBox2_Click;
                 }
             }
         }

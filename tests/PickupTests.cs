@@ -21,8 +21,10 @@ namespace VC_Savegame_Editor.Tests
 				f.cboFilter.SelectedItem = "Armor";
 				Assert.Equal("Displaying: 1 items", f.lblFound.Text);
 				Assert.Equal("Armor", f.dgvPickups[0, 0].Value);
+				f.ToolStripComboBox2.SelectedIndex = 1;
+				Assert.Equal("Health", f.cboFilter.SelectedItem);
+				Assert.Equal("Health", f.dgvPickups[0, 0].Value);
 				f.ToolStripComboBox2.SelectedIndex = 0;
-				f.ToolStripComboBox2.PerformClick();
 				Assert.Equal(2, f.dgvPickups.RowCount);
 
 				f.dgvPickups[1, 0].Value = 111f;
