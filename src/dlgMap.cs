@@ -76,7 +76,8 @@ namespace VC_Savegame_Editor
 			if (DrawingZone && e.Button == MouseButtons.Left)
 			{
 				picMap_MouseMove(sender, e);
-				DialogResult = DialogResult.OK;
+				// closed once the mouse button's release is through, so that picMap lets the mouse go
+				BeginInvoke(new Action(() => DialogResult = DialogResult.OK));
 			}
 			else if (ShownItems == -1)
 			{

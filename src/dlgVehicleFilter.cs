@@ -22,13 +22,19 @@ namespace VC_Savegame_Editor
 
 		private void cboZone_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (Equals(cboZone.SelectedItem, "(Custom)"))
+				BeginInvoke(new Action(DragCustomZone)); // once the list of the combo box has closed
+			else
+				MyProject.Forms.dlgMap.RectangleShape1.Visible = false;
+		}
+
+		/// <summary>Lets the user drag the custom zone on the map; its corners go into zone.</summary>
+		private void DragCustomZone()
+		{
 			dlgMap map = MyProject.Forms.dlgMap;
-			if (!Equals(cboZone.SelectedItem, "(Custom)"))
-			{
-				map.RectangleShape1.Visible = false;
-				return;
-			}
+			// the map may be open already, and so turned off while this dialog is modal
 			map.Hide();
+			map.Enabled = true;
 			map.DeleteMarks();
 			map.DrawingZone = true;
 			map.ShowDialog(this);

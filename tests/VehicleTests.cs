@@ -86,6 +86,7 @@ namespace VC_Savegame_Editor.Tests
 				f.ShowAllToolStripMenuItem.PerformClick();
 				Assert.Equal(3, f.dgvVehicles.RowCount);
 
+				f.ShowCarsToolStripMenuItem.PerformClick();
 				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), form =>
 				{
 					if (form is dlgMap map)
@@ -99,6 +100,7 @@ namespace VC_Savegame_Editor.Tests
 					}
 					var d = (dlgVehicleFilter)form;
 					d.cboZone.SelectedItem = "(Custom)";
+					Ui.Pump();
 					d.OK_Button.PerformClick();
 				});
 				Assert.Equal(new[] { "Admiral" }, Types(f));
