@@ -788,6 +788,8 @@ namespace VC_Savegame_Editor
             this.dgvVehicles.GridColor = System.Drawing.Color.Gainsboro;
             this.dgvVehicles.MultiSelect = false;
             this.dgvVehicles.Name = "dgvVehicles";
+            this.dgvVehicles.CellPainting += dgvVehicles_CellPainting;
+            this.dgvVehicles.CellContentClick += dgvVehicles_CellContentClick;
 
             this.DataGridViewComboBoxColumn2.DataPropertyName = "Type";
             this.DataGridViewComboBoxColumn2.DisplayStyleForCurrentCellOnly = true;

@@ -12,7 +12,7 @@ namespace VC_Savegame_Editor.Tests
 	{
 		internal static void Raise(Control control, string method, EventArgs e)
 		{
-			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+			control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
 			Ui.Pump(300);
 		}
 

@@ -36,6 +36,9 @@ namespace VC_Savegame_Editor.Tests
 				Assert.Equal(new object[] { 10f, 20f, 5f, 90f, (short)3, (short)7 }, Enumerable.Range(1, 6).Select(c => f.dgvVehicles[c, 0].Value));
 
 				f.tabMain.SelectedTab = f.tabParkingCars;
+				StartTests.Raise(f.dgvVehicles, "OnCellContentClick", new DataGridViewCellEventArgs(9, 1));
+				StartTests.Raise(f.dgvVehicles, "OnCellContentClick", new DataGridViewCellEventArgs(10, 1));
+				StartTests.Raise(f.dgvVehicles, "OnCellContentClick", new DataGridViewCellEventArgs(10, 2));
 				f.dgvVehicles.Rows[0].Selected = true;
 				Ui.Click("No", () => StartTests.Raise(f.dgvVehicles, "OnKeyDown", new KeyEventArgs(Keys.Delete)));
 				Assert.Equal(3, f.dgvVehicles.RowCount);
@@ -46,6 +49,7 @@ namespace VC_Savegame_Editor.Tests
 				Assert.Equal(3, saved.Bytes[saved.At(15, 20)]);
 				Assert.Equal(new[] { 145, 166, 255 }, Enumerable.Range(0, 3).Select(i => (int)saved.Bytes[saved.Car(i)]));
 				Assert.Equal(new[] { -1, -1, -1 }, new[] { saved.GetShort(saved.Car(2) + 20), saved.GetShort(saved.Car(2) + 22), saved.GetShort(saved.Car(2) + 40) });
+				Assert.Equal(new[] { 1, -1, 0, 0 }, new[] { saved.Bytes[saved.Car(0) + 24], saved.GetShort(saved.Car(0) + 40), saved.Bytes[saved.Car(1) + 24], saved.GetShort(saved.Car(1) + 40) });
 				Assert.Equal(-100f, saved.GetFloat(saved.Car(0) + 4));
 
 				for (int i = 3; i < 185; i++)
