@@ -23,13 +23,13 @@ namespace VC_Savegame_Editor
 			this.OK_Button.Name = "OK_Button";
 			this.OK_Button.Size = new Size(75, 24);
 			this.OK_Button.Text = "OK";
-			this.OK_Button.Click += OK_Button_Click;
+			this.OK_Button.DialogResult = DialogResult.OK;
 			//Cancel_Button
 			this.Cancel_Button.Location = new Point(245, 242);
 			this.Cancel_Button.Name = "Cancel_Button";
 			this.Cancel_Button.Size = new Size(75, 24);
 			this.Cancel_Button.Text = "Cancel";
-			this.Cancel_Button.Click += Cancel_Button_Click;
+			this.Cancel_Button.DialogResult = DialogResult.Cancel;
 			//dlgColorSelection
 			this.AcceptButton = this.OK_Button;
 			this.CancelButton = this.Cancel_Button;

@@ -48,17 +48,5 @@ namespace VC_Savegame_Editor
 			SelectedColor = index == 95 ? -1 : index;
 			ColorPreview.BackColor = ColorBoxes[index].BackColor;
 		}
-
-		private void OK_Button_Click(object sender, EventArgs e)
-		{
-			DialogResult = DialogResult.OK;
-			Close();
-		}
-
-		private void Cancel_Button_Click(object sender, EventArgs e)
-		{
-			DialogResult = DialogResult.Cancel;
-			Close();
-		}
 	}
 }

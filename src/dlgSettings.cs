@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace VC_Savegame_Editor
@@ -11,18 +10,6 @@ namespace VC_Savegame_Editor
 		public dlgSettings()
 		{
 			InitializeComponent();
-		}
-
-		private void OK_Button_Click(object sender, EventArgs e)
-		{
-			DialogResult = DialogResult.OK;
-			Close();
-		}
-
-		private void Cancel_Button_Click(object sender, EventArgs e)
-		{
-			DialogResult = DialogResult.Cancel;
-			Close();
 		}
 	}
 }

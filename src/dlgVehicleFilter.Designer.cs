@@ -56,7 +56,7 @@ namespace VC_Savegame_Editor
 			this.Cancel_Button.Name = "Cancel_Button";
 			this.Cancel_Button.Size = new Size(75, 24);
 			this.Cancel_Button.Text = "Cancel";
-			this.Cancel_Button.Click += Cancel_Button_Click;
+			this.Cancel_Button.DialogResult = DialogResult.Cancel;
 			//dlgVehicleFilter
 			this.AcceptButton = this.OK_Button;
 			this.CancelButton = this.Cancel_Button;

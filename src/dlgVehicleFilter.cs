@@ -58,13 +58,6 @@ namespace VC_Savegame_Editor
 				filters.Add("Available = 0");
 			MyProject.Forms.frmMain.dataVehiclesView.RowFilter = string.Join(" AND ", filters);
 			DialogResult = DialogResult.OK;
-			Close();
-		}
-
-		private void Cancel_Button_Click(object sender, EventArgs e)
-		{
-			DialogResult = DialogResult.Cancel;
-			Close();
 		}
 	}
 }
