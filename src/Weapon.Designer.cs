@@ -24,6 +24,7 @@ namespace VC_Savegame_Editor
 			this.cboWeapon.Location = new Point(136, 4);
 			this.cboWeapon.Name = "cboWeapon";
 			this.cboWeapon.Size = new Size(170, 21);
+			this.cboWeapon.SelectedIndexChanged += cboWeapon_SelectedIndexChanged;
 			//lblAmmo
 			this.lblAmmo.Location = new Point(316, 7);
 			this.lblAmmo.Name = "lblAmmo";

@@ -52,12 +52,7 @@ namespace VC_Savegame_Editor
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public int SelectedWeapon
 		{
-			get
-			{
-				if (!Available || cboWeapon.SelectedIndex < 0 || cboWeapon.SelectedIndex >= _WeaponIDs.Length)
-					return 0;
-				return _WeaponIDs[cboWeapon.SelectedIndex];
-			}
+			get { return Available ? _SelectedWeapon : 0; }
 			set
 			{
 				_SelectedWeapon = value;
@@ -94,11 +89,17 @@ namespace VC_Savegame_Editor
 			cboWeapon.SelectedIndex = index < cboWeapon.Items.Count ? index : -1;
 		}
 
+		private void cboWeapon_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (cboWeapon.SelectedIndex >= 0 && cboWeapon.SelectedIndex < _WeaponIDs.Length)
+				_SelectedWeapon = _WeaponIDs[cboWeapon.SelectedIndex];
+		}
+
 		private void chkAvailable_CheckedChanged(object sender, EventArgs e)
 		{
 			cboWeapon.Enabled = chkAvailable.Checked;
 			numAmmo.Enabled = chkAvailable.Checked;
-			if (chkAvailable.Checked && cboWeapon.SelectedIndex < 0 && cboWeapon.Items.Count > 0)
+			if (chkAvailable.Checked && _SelectedWeapon == 0 && cboWeapon.Items.Count > 0)
 				cboWeapon.SelectedIndex = 0;
 		}
 	}
