@@ -83,10 +83,10 @@ namespace VC_Savegame_Editor.Tests
 		{
 			Ui.Run(() =>
 			{
-				frmMain f = Ui.StartWithSample();
-				Action<Form> typeCheetah = form => { var d = (dlgVehicleFilter)form; d.cboType.SelectedItem = "Cheetah"; d.OK_Button.PerformClick(); };
-				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), typeCheetah);
-				Assert.Equal(new[] { "Cheetah" }, Types(f));
+				SaveFile sample = SaveFile.Sample();
+				frmMain f = Ui.StartWithSample(sample.Byte(sample.Car(2), 172));
+				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), form => { var d = (dlgVehicleFilter)form; d.cboType.SelectedItem = "Romero's Hearse"; d.OK_Button.PerformClick(); });
+				Assert.Equal(new[] { "Romero's Hearse" }, Types(f));
 				f.ShowAllToolStripMenuItem.PerformClick();
 				Assert.Equal(3, f.dgvVehicles.RowCount);
 
@@ -114,18 +114,6 @@ namespace VC_Savegame_Editor.Tests
 				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), form => { var d = (dlgVehicleFilter)form; d.chkAvailable.CheckState = CheckState.Checked; d.Cancel_Button.PerformClick(); });
 				Assert.Equal(new[] { "Cheetah" }, Types(f));
 				Assert.Equal(3, GeneralTests.Save(f).Bytes[SaveFile.Sample().At(15, 20)]);
-			});
-		}
-
-		[Fact]
-		public void ATypeNameWithAnApostropheFilters()
-		{
-			Ui.Run(() =>
-			{
-				SaveFile sample = SaveFile.Sample();
-				frmMain f = Ui.StartWithSample(sample.Byte(sample.Car(2), 172));
-				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), form => { var d = (dlgVehicleFilter)form; d.cboType.SelectedItem = "Romero's Hearse"; d.OK_Button.PerformClick(); });
-				Assert.Equal(new[] { "Romero's Hearse" }, Types(f));
 			});
 		}
 	}
