@@ -33,23 +33,32 @@ namespace VC_Savegame_Editor
 
 		// The Owner and Available cells hold the file's numbers, ticked when they equal the column's TrueValue.
 		// Mono's check box cells read bool values only (and write a toggle as 1), so these cells draw and toggle themselves.
+		private DataGridViewCheckBoxColumn FlagColumn(int columnIndex, int rowIndex)
+		{
+			return columnIndex >= 0 && rowIndex >= 0 ? dgvVehicles.Columns[columnIndex] as DataGridViewCheckBoxColumn : null;
+		}
+
+		private static bool IsTicked(object value, DataGridViewCheckBoxColumn column)
+		{
+			return Equals(System.Convert.ToString(value), column.TrueValue);
+		}
+
 		private void dgvVehicles_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
 		{
-			DataGridViewCheckBoxColumn column = e.ColumnIndex >= 0 ? dgvVehicles.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn : null;
-			if (column == null || e.RowIndex < 0)
+			DataGridViewCheckBoxColumn column = FlagColumn(e.ColumnIndex, e.RowIndex);
+			if (column == null)
 				return;
 			e.PaintBackground(e.ClipBounds, true);
-			bool ticked = Equals(System.Convert.ToString(e.Value), column.TrueValue);
 			Point box = new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2);
-			CheckBoxRenderer.DrawCheckBox(e.Graphics, box, ticked ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+			CheckBoxRenderer.DrawCheckBox(e.Graphics, box, IsTicked(e.Value, column) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
 			e.Handled = true;
 		}
 
 		private void dgvVehicles_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			DataGridViewCheckBoxColumn column = e.ColumnIndex >= 0 ? dgvVehicles.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn : null;
-			if (column != null && e.RowIndex >= 0)
-				dgvVehicles[e.ColumnIndex, e.RowIndex].Value = Equals(System.Convert.ToString(dgvVehicles[e.ColumnIndex, e.RowIndex].Value), column.TrueValue) ? column.FalseValue : column.TrueValue;
+			DataGridViewCheckBoxColumn column = FlagColumn(e.ColumnIndex, e.RowIndex);
+			if (column != null)
+				dgvVehicles[e.ColumnIndex, e.RowIndex].Value = IsTicked(dgvVehicles[e.ColumnIndex, e.RowIndex].Value, column) ? column.FalseValue : column.TrueValue;
 		}
 	}
 }
