@@ -45,6 +45,17 @@ namespace VC_Savegame_Editor
 			}
 		}
 
+		/// <summary>
+		/// Hides the map and drops its window, as before it was first shown. Mono's ShowDialog turns off every form
+		/// that has a window, the dialog itself too: the map, once shown, comes up live as a dialog only without one.
+		/// </summary>
+		public void DropWindow()
+		{
+			Hide();
+			DestroyHandle();
+			Enabled = true;
+		}
+
 		public void DeleteMarks()
 		{
 			foreach (PictureBox mark in objectz)

@@ -32,9 +32,7 @@ namespace VC_Savegame_Editor
 		private void DragCustomZone()
 		{
 			dlgMap map = MyProject.Forms.dlgMap;
-			// the map may be open already, and so turned off while this dialog is modal
-			map.Hide();
-			map.Enabled = true;
+			map.DropWindow();
 			map.DeleteMarks();
 			map.DrawingZone = true;
 			map.ShowDialog(this);

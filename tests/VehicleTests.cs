@@ -90,11 +90,14 @@ namespace VC_Savegame_Editor.Tests
 				f.ShowAllToolStripMenuItem.PerformClick();
 				Assert.Equal(3, f.dgvVehicles.RowCount);
 
+				// the map is open when the zone is dragged on it
 				f.ShowCarsToolStripMenuItem.PerformClick();
+				bool mapOn = false;
 				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), form =>
 				{
 					if (form is dlgMap map)
 					{
+						mapOn = map.Enabled;
 						// drag a zone round the Admiral at (10, 20) only
 						System.Drawing.Point from = mdlMisc.CoordToLocation(0, 30, false), to = mdlMisc.CoordToLocation(20, 10, false);
 						StartTests.Raise(map.picMap, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
@@ -107,6 +110,7 @@ namespace VC_Savegame_Editor.Tests
 					Ui.Pump();
 					d.OK_Button.PerformClick();
 				});
+				Assert.True(mapOn);
 				Assert.Equal(new[] { "Admiral" }, Types(f));
 
 				Ui.Answer(() => f.CustomToolStripMenuItem.PerformClick(), form => { var d = (dlgVehicleFilter)form; d.cboZone.SelectedIndex = 0; d.chkAvailable.CheckState = CheckState.Unchecked; d.OK_Button.PerformClick(); });
