@@ -824,7 +824,8 @@ namespace VC_Savegame_Editor
 			mdlViceAnimator.ActiveSFSlot = -1;
 			mdlViceAnimator.SlotNextTime = -1;
 			picLoadOtherFile.Image = Resources.load_of;
-			CreateGraphics().DrawImage(mdlViceAnimator.ViceMenu[0], mdlViceAnimator.ViceSaveLeft, mdlViceAnimator.ViceSaveTop);
+			using (Graphics g = CreateGraphics())
+				g.DrawImage(mdlViceAnimator.ViceMenu[0], mdlViceAnimator.ViceSaveLeft, mdlViceAnimator.ViceSaveTop);
 		}
 
 		private void picLoadOtherFile_MouseLeave(object sender, EventArgs e)

@@ -747,10 +747,12 @@ namespace VC_Savegame_Editor
             {
                 try
                 {
-                    System.IO.StreamReader sr = new System.IO.StreamReader("settings.ini");
-                    MyProject.Forms.dlgSettings.chkSound.Checked = Conversions.ToBoolean(sr.ReadLine());
-                    MyProject.Forms.dlgSettings.chkSaveTime.Checked = Conversions.ToBoolean(sr.ReadLine());
-                    sr.Close();
+                    using (System.IO.StreamReader sr = new System.IO.StreamReader("settings.ini"))
+                    {
+                        MyProject.Forms.dlgSettings.chkSound.Checked = Conversions.ToBoolean(sr.ReadLine());
+                        MyProject.Forms.dlgSettings.chkSaveTime.Checked = Conversions.ToBoolean(sr.ReadLine());
+                        sr.Close();
+                    }
                 }
                 catch (Exception)
                 {

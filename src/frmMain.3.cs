@@ -43,7 +43,7 @@ namespace VC_Savegame_Editor
 
         private void btnAddVehicle_Click(object sender, System.EventArgs e)
         {
-            if (dataVehicles.Rows.Count < 185)
+            if (dataVehicleIndex < 185)
             {
                 dataVehicles.Rows.Add(mdlMisc.GetVehicleNameByID(-1), 0, 0, 0, 0, -1, -1, 0, 0, 0, -1, 0xff, 0, dataVehicleIndex);
                 dataVehicleIndex = checked(dataVehicleIndex + 1);
@@ -85,7 +85,8 @@ namespace VC_Savegame_Editor
                         if (Operators.ConditionalCompareObjectEqual(dataVehicles.Rows[rowIndexCount][13], dgvVehicles.SelectedRows[0].Cells[13].Value, false))
                         {
                             int rowIndex2;
-                            for (rowIndex2 = rowIndexCount + 1; rowIndex2 <= dataVehicles.Rows.Count - 1; rowIndex2++)
+                            int deletedSlot = Conversions.ToInteger(dataVehicles.Rows[rowIndexCount][13]);
+                            for (rowIndex2 = deletedSlot + 1; rowIndex2 <= dataVehicleIndex - 1; rowIndex2++)
                             {
                                 MoveVehicleUp(rowIndex2);
                             }
@@ -94,6 +95,10 @@ namespace VC_Savegame_Editor
                             mdlAddress.SetByte(addrLast, 0x0);
                             mdlAddress.SetCoord(addrLast + 4, (new Coord(0f, 0f, 0f)));
                             dataVehicles.Rows[rowIndexCount].Delete();
+                            foreach (DataRow r in dataVehicles.Rows)
+                                if (Conversions.ToInteger(r[13]) > deletedSlot)
+                                    r[13] = Conversions.ToInteger(r[13]) - 1;
+                            dataVehicleIndex = checked(dataVehicleIndex - 1);
                             break;
                         }
                     }
@@ -191,6 +196,7 @@ namespace VC_Savegame_Editor
             SolidBrush b = new SolidBrush(PanelColor);
             Rectangle rect = new Rectangle(0, 0, Conversions.ToInteger(NewLateBinding.LateGet(sender, null, "Width", new object[0], null, null, null)), Conversions.ToInteger(NewLateBinding.LateGet(sender, null, "Height", new object[0], null, null, null)));
             g.FillRectangle(b, rect);
+            b.Dispose();
         }
 
         private void tvwGarages_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)

@@ -87,6 +87,7 @@ namespace VC_Savegame_Editor
 				Exception LoadingEx = ex;
 
 				mdlMisc.BugReport(LoadingEx);
+				LoadedFile = "";
 				Interaction.MsgBox("Unknown error occured during loading.", MsgBoxStyle.Critical, null);
 
 				ProjectData.ClearProjectError();
@@ -336,6 +337,7 @@ namespace VC_Savegame_Editor
 			SelectedGarageSlot = -1;
 			lstGarageCars.Clear();
 			lstGarageCarTypes.Clear();
+			ListBox2.Items.Clear();
             for (int i = start; i <= start + 2000; i += 40) {
                 veh.Address = i;
                 veh.Type = (byte)mdlAddress.GetByte(i);
@@ -574,11 +576,11 @@ namespace VC_Savegame_Editor
 			int startAddr = mdlAddress.BlockStarts[14] + 36;
             int total = dataVehicles.Rows.Count;
 
-            mdlAddress.SetByte(mdlAddress.aNumVehicles, Convert.ToByte(total));
+            mdlAddress.SetByte(mdlAddress.aNumVehicles, Convert.ToByte(dataVehicleIndex));
             for (int i = 0, loopTo = total - 1; i <= loopTo; i++)
             {
                 DataRow r = dataVehicles.Rows[i];
-                VehAddr = i * 44 + startAddr;
+                VehAddr = Conversions.ToInteger(r[13]) * 44 + startAddr;
 
                 mdlAddress.SetByte(VehAddr, Conversions.ToByte(r[11]));
                 mdlAddress.SetCoord(VehAddr + 4, new Coord(Conversions.ToSingle(r[1]), Conversions.ToSingle(r[2]), Conversions.ToSingle(r[3])));

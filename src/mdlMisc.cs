@@ -249,7 +249,7 @@ namespace VC_Savegame_Editor
 			{
 				try
 				{
-					int loopTo = checked(mdlAddress.BlockStarts.Length - 1);
+					int loopTo = checked(mdlAddress.BlockStarts.Length - 2);
 					for (i2 = 0; i2 <= loopTo; i2++)
 					{
 						int loopTo1 = mdlAddress.BlockStarts[checked(i2 + 1)];
@@ -257,7 +257,8 @@ namespace VC_Savegame_Editor
 						{
 							if (checked((mdlMisc.Getbyyte(checked(mdlAddress.BlockStarts[i2] + j), data1) == 17) & (mdlMisc.Getbyyte(checked(mdlAddress.BlockStarts[i2] + j), data2) == 23)))
 							{
-								string blockOutput = data1[i] + "   " + data2[i] + "   " + Conversion.Hex(i);
+								int at = checked(mdlAddress.BlockStarts[i2] + j);
+								string blockOutput = data1[at] + "   " + data2[at] + "   " + Conversion.Hex(at);
 								Interaction.MsgBox(blockOutput);
 							}
 						}
@@ -285,7 +286,7 @@ namespace VC_Savegame_Editor
 			int result = default;
 			try
 			{
-				int x = checked(tomb[address + 3] * 256 * 256 * 256);
+				int x = unchecked(tomb[address + 3] * 256 * 256 * 256);
 				x = checked(x + (tomb[address + 2] * 256 * 256));
 				x = checked(x + (tomb[address + 1] * 256));
 				x = checked(x + tomb[address]);

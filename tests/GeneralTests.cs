@@ -30,6 +30,7 @@ namespace VC_Savegame_Editor.Tests
 				changed.Long(changed.At(19, 8), 777).Write(Ui.SlotPath(3));
 				f.ReloadToolStripMenuItem.PerformClick();
 				Assert.Equal(777m, f.numMoney.Value);
+				Assert.Equal(51, f.ListBox2.Items.Count);
 			});
 		}
 
@@ -137,11 +138,18 @@ namespace VC_Savegame_Editor.Tests
 		{
 			Ui.Run(() =>
 			{
-				frmMain f = Ui.Start();
+				frmMain f = Ui.StartWithSample();
 				string path = Path.Combine(Ui.SaveFolder, "short.b");
 				File.WriteAllBytes(path, new byte[] { 200, 0, 0, 0, 1, 2, 3 });
 				Assert.Equal(new[] { "Unknown error occured during loading." }, Ui.Click("OK", () => f.LoadFile(path)));
 				Assert.Contains("Exception", File.ReadAllText("error.log"));
+
+				// a file that fails partway (month 13) leaves nothing for Save to write over the file loaded before
+				SaveFile badMonth = SaveFile.Sample().Byte(54, 13);
+				badMonth.Write(path);
+				Ui.Click("OK", () => f.LoadFile(path));
+				Assert.Empty(Ui.Click("OK", () => f.SaveToolStripMenuItem.PerformClick()));
+				Assert.Equal(5, SaveFile.Read(Ui.SlotPath(3)).Bytes[54]);
 			});
 		}
 	}

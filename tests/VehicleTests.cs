@@ -56,6 +56,16 @@ namespace VC_Savegame_Editor.Tests
 					f.btnAddVehicle.PerformClick();
 				Assert.Equal(new[] { "Maximum number of vehicles reached, it's not possible to add more vehicle!" }, Ui.Click("OK", () => f.btnAddVehicle.PerformClick()));
 				Assert.Equal(185, f.dgvVehicles.RowCount);
+
+				// a car the list leaves out (an Airtrain between two cars) keeps its place through a delete and a save
+				f = Ui.StartWithSample(SaveFile.Sample().AddCar(1, 180, 1f, 2f, 3f, 0, 0, -1).AddCar(2, 166, 500f, -300f, 7f, 5, 5, -1));
+				Assert.Equal(new[] { "Admiral", "Angel" }, Types(f));
+				f.tabMain.SelectedTab = f.tabParkingCars;
+				f.dgvVehicles.Rows[0].Selected = true;
+				Ui.Click("Yes", () => f.btnDelete.PerformClick());
+				saved = GeneralTests.Save(f);
+				Assert.Equal(new[] { 2, 180, 166 }, new int[] { saved.Bytes[saved.At(15, 20)], saved.Bytes[saved.Car(0)], saved.Bytes[saved.Car(1)] });
+				Assert.Equal(new[] { 1f, 500f }, new[] { saved.GetFloat(saved.Car(0) + 4), saved.GetFloat(saved.Car(1) + 4) });
 			});
 		}
 
