@@ -9,28 +9,27 @@ namespace VC_Savegame_Editor
 	public partial class frmMain : Form
 	{
 
-		private void Button1_Click(System.Object sender, EventArgs e)
-		{
-			MyProject.Computer.Clipboard.SetText("start");
-			int i=0;
-			int loopTo = ListBox1.Items.Count - 1;
-			for (i = 0; i <= loopTo; i++)
-			{
-				Microsoft.VisualBasic.MyServices.ClipboardProxy computer = MyProject.Computer.Clipboard;
-				var str1 = MyProject.Computer.Clipboard.GetText() + "\r\n";
-				str1+= ListBox1.Items[i];
-				str1+= " | ";
-				str1+= i;
-				str1+= " | ";
-				str1+= lstGarageCars[i].Location;
-				str1+= " | ";
-				str1+= lstGarageCars[i].Angle1;
-				str1+= " | ";
-				str1+= lstGarageCars[i].Angle2;
-				computer.SetText(str1);	
-			}
-			Interaction.MsgBox(ListBox1.SelectedIndex);
-		}
+        private void LoadSettings()
+        {
+            // If the file exists, load it
+            if (System.IO.File.Exists("settings.ini"))
+            {
+                try
+                {
+                    using (System.IO.StreamReader sr = new System.IO.StreamReader("settings.ini"))
+                    {
+                        MyProject.Forms.dlgSettings.chkSound.Checked = Conversions.ToBoolean(sr.ReadLine());
+                        MyProject.Forms.dlgSettings.chkSaveTime.Checked = Conversions.ToBoolean(sr.ReadLine());
+                        sr.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                    MyProject.Forms.dlgSettings.chkSound.Checked = true;
+                    MyProject.Forms.dlgSettings.chkSaveTime.Checked = false;
+                }
+            }
+        }
 
 		private void SaveSettings()
 		{

@@ -1,7 +1,10 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using VC_Savegame_Editor.My;
@@ -11,704 +14,6 @@ namespace VC_Savegame_Editor
 {
     public partial class frmMain : Form
     {
-        internal virtual Label lblAngle
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _lblAngle;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = lblAngle_Click;
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_lblAngle != null)
-                {
-                    _lblAngle.Click -= EventHandler;
-                    _lblAngle.Paint -= PaintEventHandler;
-                }
-
-                _lblAngle = value;
-                if (_lblAngle != null)
-                {
-                    _lblAngle.Click += EventHandler;
-                    _lblAngle.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual Label lblLoc
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _lblLoc;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_lblLoc != null)
-                {
-                    _lblLoc.Paint -= PaintEventHandler;
-                }
-
-                _lblLoc = value;
-                if (_lblLoc != null)
-                {
-                    _lblLoc.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual Timer tmrViceAnimator
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _tmrViceAnimator;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = tmrViceAnimator_Tick;
-                if (_tmrViceAnimator != null)
-                {
-                    _tmrViceAnimator.Tick -= EventHandler;
-                }
-
-                _tmrViceAnimator = value;
-                if (_tmrViceAnimator != null)
-                {
-                    _tmrViceAnimator.Tick += EventHandler;
-                }
-            }
-        }
-
-        internal virtual TreeView tvwGarages
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _tvwGarages;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                DragEventHandler DragEventHandler = TreeView_DragDrop;
-                DragEventHandler DragEventHandler1 = TreeView_DragEnter;
-                ItemDragEventHandler ItemDragEventHandler = TreeView_ItemDrag;
-                KeyEventHandler KeyEventHandler = tvwGarages_KeyDown;
-                TreeViewEventHandler TreeViewEventHandler = tvwGarages_AfterSelect;
-                if (_tvwGarages != null)
-                {
-                    _tvwGarages.DragDrop -= DragEventHandler;
-                    _tvwGarages.DragEnter -= DragEventHandler1;
-                    _tvwGarages.ItemDrag -= ItemDragEventHandler;
-                    _tvwGarages.KeyDown -= KeyEventHandler;
-                    _tvwGarages.AfterSelect -= TreeViewEventHandler;
-                }
-
-                _tvwGarages = value;
-                if (_tvwGarages != null)
-                {
-                    _tvwGarages.DragDrop += DragEventHandler;
-                    _tvwGarages.DragEnter += DragEventHandler1;
-                    _tvwGarages.ItemDrag += ItemDragEventHandler;
-                    _tvwGarages.KeyDown += KeyEventHandler;
-                    _tvwGarages.AfterSelect += TreeViewEventHandler;
-                }
-            }
-        }
-
-        internal virtual ComboBox cboGarageCar
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _cboGarageCar;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = cboGarageCar_SelectedIndexChanged;
-                if (_cboGarageCar != null)
-                {
-                    _cboGarageCar.SelectedIndexChanged -= EventHandler;
-                }
-
-                _cboGarageCar = value;
-                if (_cboGarageCar != null)
-                {
-                    _cboGarageCar.SelectedIndexChanged += EventHandler;
-                }
-            }
-        }
-
-        internal virtual Panel pnlGarageCarAttribs
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _pnlGarageCarAttribs;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _pnlGarageCarAttribs = value;
-            }
-        }
-
-        internal virtual Timer tmrFade
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _tmrFade;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = tmrFade_Tick;
-                if (_tmrFade != null)
-                {
-                    _tmrFade.Tick -= EventHandler;
-                }
-
-                _tmrFade = value;
-                if (_tmrFade != null)
-                {
-                    _tmrFade.Tick += EventHandler;
-                }
-            }
-        }
-
-        internal virtual CheckBox chkFireproof
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _chkFireproof;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_chkFireproof != null)
-                {
-                    _chkFireproof.CheckedChanged -= EventHandler;
-                    _chkFireproof.Paint -= PaintEventHandler;
-                }
-
-                _chkFireproof = value;
-                if (_chkFireproof != null)
-                {
-                    _chkFireproof.CheckedChanged += EventHandler;
-                    _chkFireproof.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual CheckBox chkDamageproof
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _chkDamageproof;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_chkDamageproof != null)
-                {
-                    _chkDamageproof.CheckedChanged -= EventHandler;
-                    _chkDamageproof.Paint -= PaintEventHandler;
-                }
-
-                _chkDamageproof = value;
-                if (_chkDamageproof != null)
-                {
-                    _chkDamageproof.CheckedChanged += EventHandler;
-                    _chkDamageproof.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual CheckBox chkBulletproof
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _chkBulletproof;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_chkBulletproof != null)
-                {
-                    _chkBulletproof.CheckedChanged -= EventHandler;
-                    _chkBulletproof.Paint -= PaintEventHandler;
-                }
-
-                _chkBulletproof = value;
-                if (_chkBulletproof != null)
-                {
-                    _chkBulletproof.CheckedChanged += EventHandler;
-                    _chkBulletproof.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual Button Button1
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _Button1;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = Button1_Click;
-                if (_Button1 != null)
-                {
-                    _Button1.Click -= EventHandler;
-                }
-
-                _Button1 = value;
-                if (_Button1 != null)
-                {
-                    _Button1.Click += EventHandler;
-                }
-            }
-        }
-
-        internal virtual CheckBox chkExplosionproof
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _chkExplosionproof;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_chkExplosionproof != null)
-                {
-                    _chkExplosionproof.CheckedChanged -= EventHandler;
-                    _chkExplosionproof.Paint -= PaintEventHandler;
-                }
-
-                _chkExplosionproof = value;
-                if (_chkExplosionproof != null)
-                {
-                    _chkExplosionproof.CheckedChanged += EventHandler;
-                    _chkExplosionproof.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual ComboBox cboRadios
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _cboRadios;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = cboRadios_SelectedIndexChanged;
-                if (_cboRadios != null)
-                {
-                    _cboRadios.SelectedIndexChanged -= EventHandler;
-                }
-
-                _cboRadios = value;
-                if (_cboRadios != null)
-                {
-                    _cboRadios.SelectedIndexChanged += EventHandler;
-                }
-            }
-        }
-
-        internal virtual Label lblAngle2
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _lblAngle2;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
-                if (_lblAngle2 != null)
-                {
-                    _lblAngle2.Paint -= PaintEventHandler;
-                }
-
-                _lblAngle2 = value;
-                if (_lblAngle2 != null)
-                {
-                    _lblAngle2.Paint += PaintEventHandler;
-                }
-            }
-        }
-
-        internal virtual ToolStripSeparator ToolStripSeparator5
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _ToolStripSeparator5;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _ToolStripSeparator5 = value;
-            }
-        }
-
-        internal virtual ToolStripMenuItem SettingsToolStripMenuItem
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _SettingsToolStripMenuItem;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = SettingsToolStripMenuItem_Click;
-                if (_SettingsToolStripMenuItem != null)
-                {
-                    _SettingsToolStripMenuItem.Click -= EventHandler;
-                }
-
-                _SettingsToolStripMenuItem = value;
-                if (_SettingsToolStripMenuItem != null)
-                {
-                    _SettingsToolStripMenuItem.Click += EventHandler;
-                }
-            }
-        }
-
-        internal virtual ToolStripMenuItem SaveToolStripMenuItem
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _SaveToolStripMenuItem;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = SaveToolStripMenuItem_Click;
-                if (_SaveToolStripMenuItem != null)
-                {
-                    _SaveToolStripMenuItem.Click -= EventHandler;
-                }
-
-                _SaveToolStripMenuItem = value;
-                if (_SaveToolStripMenuItem != null)
-                {
-                    _SaveToolStripMenuItem.Click += EventHandler;
-                }
-            }
-        }
-
-        internal virtual ToolStripMenuItem ReloadToolStripMenuItem
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _ReloadToolStripMenuItem;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                EventHandler EventHandler = ReloadToolStripMenuItem_Click;
-                if (_ReloadToolStripMenuItem != null)
-                {
-                    _ReloadToolStripMenuItem.Click -= EventHandler;
-                }
-
-                _ReloadToolStripMenuItem = value;
-                if (_ReloadToolStripMenuItem != null)
-                {
-                    _ReloadToolStripMenuItem.Click += EventHandler;
-                }
-            }
-        }
-
-        internal virtual DataGridViewComboBoxColumn DataGridViewComboBoxColumn2
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _DataGridViewComboBoxColumn2;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _DataGridViewComboBoxColumn2 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn DataGridViewTextBoxColumn4
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _DataGridViewTextBoxColumn4;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _DataGridViewTextBoxColumn4 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn DataGridViewTextBoxColumn5
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _DataGridViewTextBoxColumn5;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _DataGridViewTextBoxColumn5 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn DataGridViewTextBoxColumn6
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _DataGridViewTextBoxColumn6;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _DataGridViewTextBoxColumn6 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn colAngle
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _colAngle;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _colAngle = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn colColor1
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _colColor1;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _colColor1 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn colColor2
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _colColor2;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _colColor2 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn DataGridViewTextBoxColumn7
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _DataGridViewTextBoxColumn7;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _DataGridViewTextBoxColumn7 = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn colDoor
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _colDoor;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _colDoor = value;
-            }
-        }
-
-        internal virtual DataGridViewCheckBoxColumn colOwner
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _colOwner;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _colOwner = value;
-            }
-        }
-
-        internal virtual DataGridViewCheckBoxColumn colAvailable
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _colAvailable;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _colAvailable = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn VehicleID
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _VehicleID;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _VehicleID = value;
-            }
-        }
-
-        internal virtual DataGridViewTextBoxColumn dgvVehicleAddress
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _dgvVehicleAddress;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _dgvVehicleAddress = value;
-            }
-        }
-        internal virtual DataGridViewTextBoxColumn ID
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _ID;
-            }
-
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _ID = value;
-            }
-        }
-
         private void frmMain_Load(object sender, EventArgs e)
         {
             try
@@ -737,28 +42,6 @@ namespace VC_Savegame_Editor
                 mdlMisc.BugReport(ex);
                 Interaction.MsgBox("Initialization failed. Wasted!", MsgBoxStyle.Critical);
                 Application.Exit();
-            }
-        }
-
-        private void LoadSettings()
-        {
-            // If the file exists, load it
-            if (System.IO.File.Exists("settings.ini"))
-            {
-                try
-                {
-                    using (System.IO.StreamReader sr = new System.IO.StreamReader("settings.ini"))
-                    {
-                        MyProject.Forms.dlgSettings.chkSound.Checked = Conversions.ToBoolean(sr.ReadLine());
-                        MyProject.Forms.dlgSettings.chkSaveTime.Checked = Conversions.ToBoolean(sr.ReadLine());
-                        sr.Close();
-                    }
-                }
-                catch (Exception)
-                {
-                    MyProject.Forms.dlgSettings.chkSound.Checked = true;
-                    MyProject.Forms.dlgSettings.chkSaveTime.Checked = false;
-                }
             }
         }
 
@@ -803,5 +86,523 @@ namespace VC_Savegame_Editor
             foreach (ToolStripMenuItem item in saveMenu)
                 item.Click += SaveFileNotPresentToolStripMenuItem1_Click;
         }
+
+        private void InitializeCars()
+		{
+			checked
+			{
+				int num = 0;
+				switch (num)
+				{
+					default:
+					mdlMisc.CarIDs = new int[107]
+					{
+						175,
+						180,
+						146,
+						166,
+						215,
+						159,
+						163,
+						229,
+						154,
+						226,
+						234,
+						235,
+						152,
+						228,
+						212,
+						161,
+						168,
+						187,
+						145,
+						236,
+						165,
+						167,
+						202,
+						210,
+						164,
+						181,
+						211,
+						203,
+						157,
+						149,
+						192,
+						220,
+						147,
+						137,
+						185,
+						193,
+						179,
+						196,
+						222,
+						204,
+						224,
+						232,
+						233,
+						155,
+						131,
+						141,
+						223,
+						216,
+						130,
+						133,
+						201,
+						140,
+						214,
+						217,
+						230,
+						148,
+						153,
+						144,
+						197,
+						173,
+						200,
+						191,
+						134,
+						207,
+						178,
+						156,
+						227,
+						143,
+						160,
+						219,
+						171,
+						194,
+						231,
+						195,
+						183,
+						209,
+						162,
+						136,
+						172,
+						170,
+						205,
+						206,
+						198,
+						225,
+						177,
+						158,
+						135,
+						174,
+						190,
+						213,
+						199,
+						182,
+						176,
+						169,
+						132,
+						139,
+						150,
+						189,
+						138,
+						184,
+						218,
+						221,
+						142,
+						208,
+						151,
+						186,
+						188
+					};
+					mdlMisc.CarNames = new string[107]
+					{
+						"Admiral",
+						"airtrain",
+						"Ambulance",
+						"Angel",
+						"Baggage Handler",
+						"Banshee",
+						"Barracks OL",
+						"Benson",
+						"BF Injection",
+						"Blista Compact",
+						"Bloodring Banger A",
+						"Bloodring Banger B",
+						"Bobcat",
+						"Boxville",
+						"Burrito",
+						"Bus",
+						"Cabbie",
+						"Caddy",
+						"Cheetah",
+						"Cheetah (police)",
+						"chopper",
+						"Coach",
+						"Coast Guard",
+						"Comet",
+						"Cuban Hermes",
+						"deaddodo",
+						"Deluxo",
+						"Dinghy",
+						"Enforcer",
+						"Esperanto",
+						"Faggio",
+						"FBI Rancher",
+						"FBI Washington",
+						"Firetruck",
+						"Flatbed",
+						"Freeway",
+						"Gang Burrito",
+						"Glendale",
+						"Greenwood",
+						"Hermes",
+						"Hotring Racer",
+						"Hotring Racer A",
+						"Hotring Racer B",
+						"Hunter",
+						"Idaho",
+						"Infernus",
+						"Jetmax",
+						"Kaufman Cab",
+						"Landstalker",
+						"Linerunner",
+						"Love Fist",
+						"Manana",
+						"Marquis",
+						"Maverick",
+						"Mesa Grande",
+						"Moonbeam",
+						"Mr. Whoopee",
+						"Mule",
+						"Oceanic",
+						"Packer",
+						"Patriot",
+						"PCJ 600",
+						"Perennial",
+						"Phoenix",
+						"Pizza Boy",
+						"Police",
+						"Police Maverick",
+						"Pony",
+						"Predator",
+						"Rancher",
+						"RC Bandit",
+						"RC Baron",
+						"RC Goblin",
+						"RC Raider",
+						"Reefer",
+						"Regina",
+						"Rhino",
+						"Rio",
+						"Romero's Hearse",
+						"Rumpo",
+						"Sabre",
+						"Sabre Turbo",
+						"Sanchez",
+						"Sandking",
+						"Sea Sparrow",
+						"Securicar",
+						"Sentinel",
+						"Sentinel XS",
+						"Skimmer",
+						"Spand Express",
+						"Sparrow",
+						"Speeder",
+						"Squalo",
+						"Stallion",
+						"Stinger",
+						"Stretch",
+						"Taxi",
+						"Topfun",
+						"Trashmaster",
+						"Tropic",
+						"VCN Maverick",
+						"Virgo",
+						"Voodoo",
+						"Walton",
+						"Washington",
+						"Yankee",
+						"Zebra"
+					};
+					cboGarageCar.Items.Add("(Empty)");
+					int num2 = 1;
+					int num3 = DataGridViewComboBoxColumn2.Items.Count - 1;
+					int num4 = num2;
+					while (true)
+					{
+						if (num4 <= num3)
+						{
+							cboGarageCar.Items.Add(RuntimeHelpers.GetObjectValue(DataGridViewComboBoxColumn2.Items[num4]));
+							int num5 = num4 + 1;
+							if (num5 > num3)
+							{
+								break;
+							}
+							num4 = num5;
+							continue;
+						}
+						break;
+					}
+					break;
+				}
+			}
+		}
+
+		private void InitializeWeapons()
+		{
+			weapons = new Weapon[9]
+			{
+				Weapon1,
+				Weapon8,
+				Weapon2,
+				Weapon3,
+				Weapon4,
+				Weapon5,
+				Weapon6,
+				Weapon7,
+				Weapon9
+			};
+			mdlAddress.aWeapons = new Address[9]
+			{
+				mdlAddress.aHitWeapons,
+				mdlAddress.aPistol,
+				mdlAddress.aUzi,
+				mdlAddress.aShotgun,
+				mdlAddress.aMachineGun,
+				mdlAddress.aHeavyWeapon,
+				mdlAddress.aSnipaz,
+				mdlAddress.aGrenades,
+				mdlAddress.aExtra
+			};
+			mdlAddress.aWeaponAmmos = new Address[9]
+			{
+				new Address(1, 0),
+				mdlAddress.aPistolAmmo,
+				mdlAddress.aUziAmmo,
+				mdlAddress.aShotgunAmmo,
+				mdlAddress.aMachineGunAmmo,
+				mdlAddress.aHeavyWeaponAmmo,
+				mdlAddress.aSnipazAmmo,
+				mdlAddress.aGrenadesAmmo,
+				mdlAddress.aExtraAmmo
+			};
+			lstWepID = new int[34]
+			{
+				0,
+				1,
+				2,
+				3,
+				4,
+				5,
+				6,
+				7,
+				8,
+				9,
+				10,
+				11,
+				17,
+				18,
+				24,
+				22,
+				23,
+				25,
+				19,
+				21,
+				20,
+				27,
+				26,
+				30,
+				31,
+				32,
+				33,
+				28,
+				29,
+				12,
+				13,
+				15,
+				14,
+				36
+			};
+			mdlMisc.WeaponNames = new string[33]
+			{
+				"Knuckle",
+				"Screwdriver",
+				"Golf Club",
+				"Nite Stick",
+				"Knife",
+				"Baseball Bat",
+				"Hammer",
+				"Cleaver",
+				"Machete",
+				"Katana",
+				"Chainsaw",
+				"Colt 45",
+				"Python",
+				"Mac-10",
+				"Tec-9",
+				"Uzi",
+				"MP5",
+				"Chrome Shotgun",
+				"Stubby Shotgun",
+				"SPAS-12",
+				"Ruger",
+				"M4",
+				"Rocket Launcher",
+				"Flame Thrower",
+				"M60",
+				"Minigun",
+				"Sniper Rifle",
+				"PSG-1 (laser)",
+				"Grenade",
+				"Remote-control Grenade",
+				"Molotov-Cocktail",
+				"Teargas-Grenade",
+				"Camera"
+			};
+			checked
+			{
+				int num = 1;
+				int num2 = unchecked(weapons.Length) - 1;
+				int num3 = num;
+				while (true)
+				{
+					if (num3 <= num2)
+					{
+						weapons[num3].VisibleAmmo = true;
+						int num4 = num3 + 1;
+						if (num4 > num2)
+						{
+							break;
+						}
+						num3 = num4;
+						continue;
+					}
+					break;
+				}
+			}
+		}
+
+		private void InitializeMap()
+		{
+			GotMap = File.Exists("map.jpg");
+			if (GotMap)
+			{
+				checked
+				{
+					dlgMap dlgMap = MyProject.Forms.dlgMap;
+					dlgMap.picMap.Image = Image.FromFile("map.jpg");
+					dlgMap.picMap.Size = dlgMap.picMap.Image.Size;
+					dlgMap.picMap.SizeMode = PictureBoxSizeMode.StretchImage;
+					dlgMap.mapOrigSize = dlgMap.picMap.Size;
+					dlgMap.RefreshScrollBars();
+					dlgMap.MaximumSize = new Size(dlgMap.picMap.Width + 51, dlgMap.picMap.Height + 100);
+					dlgMap.RectangleShape1.Visible = false;
+					dlgMap.RectangleShape1.Parent = dlgMap.picMap;
+				}
+			}
+			else
+			{
+				MapToolStripMenuItem.Enabled = false;
+				MyProject.Forms.dlgVehicleFilter.cboZone.Items.Remove("(Custom)");
+				Interaction.MsgBox("Warning: 'map.jpg' is missing. You won't be able to use map functions!", MsgBoxStyle.Exclamation);
+			}
+		}
+
+		private void InitializeDataTables()
+		{
+			dataPickups = new DataTable("Pickups");
+			dataWeapons = new DataTable("Weapons");
+			dataVehicles = new DataTable("Vehicles");
+			dataGangs = new DataTable("Gangs");
+			dataPickupsView = new DataView();
+			dataWeaponsView = new DataView();
+			dataVehiclesView = new DataView();
+			lstPickupAddr = new List<PickupAddress>();
+			lstWeaponAddr = new List<PickupAddress>();
+			DataTable obj = dataPickups;
+			obj.Columns.Add("PType");
+			obj.Columns.Add("CoordX", typeof(float));
+			obj.Columns.Add("CoordY", typeof(float));
+			obj.Columns.Add("CoordZ", typeof(float));
+			obj = dataWeapons;
+			obj.Columns.Add("PType");
+			obj.Columns.Add("CoordX", typeof(float));
+			obj.Columns.Add("CoordY", typeof(float));
+			obj.Columns.Add("CoordZ", typeof(float));
+			obj.Columns.Add("Ammo", typeof(short));
+			obj = dataVehicles;
+			obj.Columns.Add("Type");
+			obj.Columns.Add("CoordX", typeof(float));
+			obj.Columns.Add("CoordY", typeof(float));
+			obj.Columns.Add("CoordZ", typeof(float));
+			obj.Columns.Add("Angle", typeof(float));
+			obj.Columns.Add("Color1", typeof(short));
+			obj.Columns.Add("Color2", typeof(short));
+			obj.Columns.Add("Alarm", typeof(byte));
+			obj.Columns.Add("Locked", typeof(byte));
+			obj.Columns.Add("Owner", typeof(byte));
+			obj.Columns.Add("Available", typeof(short));
+			obj.Columns.Add("VehicleID", typeof(byte));
+			obj.Columns.Add("Address", typeof(int));
+			obj.Columns.Add("ID", typeof(int));
+			obj = dataGangs;
+			obj.Columns.Add("GangCar", typeof(byte));
+			obj.Columns.Add("GangWeapon1", typeof(byte));
+			obj.Columns.Add("GangWeapon2", typeof(byte));
+		}
+
+		private void InitializeVehicleFilterDialog()
+		{
+			dlgVehicleFilter dlgVehicleFilter = MyProject.Forms.dlgVehicleFilter;
+			dlgVehicleFilter.cboType.SelectedIndex = 0;
+			dlgVehicleFilter.cboZone.SelectedIndex = 0;
+			dlgVehicleFilter.zone[0] = new Coord(0f, 0f, 0f);
+			dlgVehicleFilter.zone[1] = new Coord(0f, 0f, 0f);
+			checked
+			{
+				int num = 0;
+				int num2 = DataGridViewComboBoxColumn2.Items.Count - 1;
+				int num3 = num;
+				while (true)
+				{
+					if (num3 <= num2)
+					{
+						dlgVehicleFilter.cboType.Items.Add(RuntimeHelpers.GetObjectValue(DataGridViewComboBoxColumn2.Items[num3]));
+						int num4 = num3 + 1;
+						if (num4 > num2)
+						{
+							break;
+						}
+						num3 = num4;
+						continue;
+					}
+					break;
+				}
+			}
+		}
+
+		private void InitializeGarages()
+		{
+			lstGarageCars = new List<Vehicle>();
+			lstGarageCarTypes = new List<byte>();
+			DefaultGarages = new TreeNode[checked(tvwGarages.Nodes.Count - 1 + 1)];
+			checked
+			{
+				int num = 0;
+				int num2 = tvwGarages.Nodes.Count - 1;
+				int num3 = num;
+				while (true)
+				{
+					if (num3 <= num2)
+					{
+						DefaultGarages[num3] = (TreeNode)tvwGarages.Nodes[num3].Clone();
+						int num4 = num3 + 1;
+						if (num4 > num2)
+						{
+							break;
+						}
+						num3 = num4;
+						continue;
+					}
+					break;
+				}
+				SelectedGarageSlot = -1;
+				lblLoc.Text = "";
+				lblAngle.Text = "";
+				lblAngle2.Text = "";
+				FadeGarageItems(true);
+			}
+		}
     }
 }
