@@ -11,7 +11,7 @@ namespace VC_Savegame_Editor
 	public partial class dlgMap : Form
 	{
 		public Size mapOrigSize;
-		public PictureBox[] objectz = new PictureBox[0];
+		public PictureBox[] marks = new PictureBox[0];
 		/// <summary>What the marks are: 0 pickups, 1 cars, 2 weapon pickups, 3 rampages; -1 reads coordinates.</summary>
 		public int ShownItems = -1;
 		/// <summary>Set while the vehicle filter's custom zone is dragged on the map.</summary>
@@ -34,14 +34,14 @@ namespace VC_Savegame_Editor
 			lblInfo.Text = "";
 			picInfo.Visible = false;
 			picMap.Cursor = Cursors.Default;
-			objectz = new PictureBox[count];
+			marks = new PictureBox[count];
 			for (int i = 0; i < count; i++)
 			{
-				objectz[i] = new PictureBox();
-				objectz[i].BackColor = Color.Red;
-				objectz[i].BorderStyle = BorderStyle.FixedSingle;
-				objectz[i].Size = new Size(7, 7);
-				picMap.Controls.Add(objectz[i]);
+				marks[i] = new PictureBox();
+				marks[i].BackColor = Color.Red;
+				marks[i].BorderStyle = BorderStyle.FixedSingle;
+				marks[i].Size = new Size(7, 7);
+				picMap.Controls.Add(marks[i]);
 			}
 		}
 
@@ -58,12 +58,12 @@ namespace VC_Savegame_Editor
 
 		public void DeleteMarks()
 		{
-			foreach (PictureBox mark in objectz)
+			foreach (PictureBox mark in marks)
 			{
 				ttObjectNames.SetToolTip(mark, null);
 				mark.Dispose();
 			}
-			objectz = new PictureBox[0];
+			marks = new PictureBox[0];
 		}
 
 		private void picMap_MouseDown(object sender, MouseEventArgs e)

@@ -569,13 +569,13 @@ namespace VC_Savegame_Editor
             {
                 if (_numAssetMaxMoney != null)
                 {
-                    _numAssetMaxMoney.ValueChanged -= numAssetDailyMoney_ValueChanged;
+                    _numAssetMaxMoney.ValueChanged -= numAssetMoney_ValueChanged;
                 }
 
                 _numAssetMaxMoney = value;
                 if (_numAssetMaxMoney != null)
                 {
-                    _numAssetMaxMoney.ValueChanged += numAssetDailyMoney_ValueChanged;
+                    _numAssetMaxMoney.ValueChanged += numAssetMoney_ValueChanged;
                 }
             }
         }
@@ -699,13 +699,13 @@ namespace VC_Savegame_Editor
             {
                 if (_numAssetDailyMoney != null)
                 {
-                    _numAssetDailyMoney.ValueChanged -= numAssetDailyMoney_ValueChanged;
+                    _numAssetDailyMoney.ValueChanged -= numAssetMoney_ValueChanged;
                 }
 
                 _numAssetDailyMoney = value;
                 if (_numAssetDailyMoney != null)
                 {
-                    _numAssetDailyMoney.ValueChanged += numAssetDailyMoney_ValueChanged;
+                    _numAssetDailyMoney.ValueChanged += numAssetMoney_ValueChanged;
                 }
             }
         }
@@ -793,17 +793,17 @@ namespace VC_Savegame_Editor
             }
         }
 
-        internal virtual System.Windows.Forms.Panel pnlAssetz
+        internal virtual System.Windows.Forms.Panel pnlAssets
         {
             get
             {
-                return _pnlAssetz;
+                return _pnlAssets;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                _pnlAssetz = value;
+                _pnlAssets = value;
             }
         }
 
@@ -1139,7 +1139,7 @@ namespace VC_Savegame_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
+                EventHandler EventHandler = chkProof_CheckedChanged;
                 PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
                 if (_chkFireproof != null)
                 {
@@ -1168,7 +1168,7 @@ namespace VC_Savegame_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
+                EventHandler EventHandler = chkProof_CheckedChanged;
                 PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
                 if (_chkDamageproof != null)
                 {
@@ -1197,7 +1197,7 @@ namespace VC_Savegame_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
+                EventHandler EventHandler = chkProof_CheckedChanged;
                 PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
                 if (_chkBulletproof != null)
                 {
@@ -1252,7 +1252,7 @@ namespace VC_Savegame_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = chkProofshit_CheckedChanged;
+                EventHandler EventHandler = chkProof_CheckedChanged;
                 PaintEventHandler PaintEventHandler = lblCarProperties_Paint;
                 if (_chkExplosionproof != null)
                 {

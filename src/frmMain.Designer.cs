@@ -63,7 +63,7 @@ namespace VC_Savegame_Editor
             this.tabMain = new System.Windows.Forms.TabControl();
             this.tabGeneral = new System.Windows.Forms.TabPage();
             this.Button1 = new System.Windows.Forms.Button();
-            this.pnlAssetz = new System.Windows.Forms.Panel();
+            this.pnlAssets = new System.Windows.Forms.Panel();
             this.lstAssets = new System.Windows.Forms.ListBox();
             this.numAssetDailyMoney = new System.Windows.Forms.NumericUpDown();
             this.numAssetMaxMoney = new System.Windows.Forms.NumericUpDown();
@@ -154,7 +154,7 @@ namespace VC_Savegame_Editor
             this.mnuMain.SuspendLayout();
             this.tabMain.SuspendLayout();
             this.tabGeneral.SuspendLayout();
-            this.pnlAssetz.SuspendLayout();
+            this.pnlAssets.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.numAssetDailyMoney).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.numAssetMaxMoney).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.numHealth).BeginInit();
@@ -389,7 +389,7 @@ namespace VC_Savegame_Editor
             this.tabMain.SelectedIndex = 0;
             //tabGeneral
             this.tabGeneral.Controls.Add(this.Button1);
-            this.tabGeneral.Controls.Add(this.pnlAssetz);
+            this.tabGeneral.Controls.Add(this.pnlAssets);
             this.tabGeneral.Controls.Add(this.lblAssets);
             this.tabGeneral.Controls.Add(this.cboGangCar);
             this.tabGeneral.Controls.Add(this.lstGangs);
@@ -414,12 +414,12 @@ namespace VC_Savegame_Editor
             resources.ApplyResources(this.Button1, "Button1");
             this.Button1.Name = "Button1";
             this.Button1.UseVisualStyleBackColor = true;
-            //pnlAssetz
-            this.pnlAssetz.Controls.Add(this.lstAssets);
-            this.pnlAssetz.Controls.Add(this.numAssetDailyMoney);
-            this.pnlAssetz.Controls.Add(this.numAssetMaxMoney);
-            resources.ApplyResources(this.pnlAssetz, "pnlAssetz");
-            this.pnlAssetz.Name = "pnlAssetz";
+            //pnlAssets
+            this.pnlAssets.Controls.Add(this.lstAssets);
+            this.pnlAssets.Controls.Add(this.numAssetDailyMoney);
+            this.pnlAssets.Controls.Add(this.numAssetMaxMoney);
+            resources.ApplyResources(this.pnlAssets, "pnlAssets");
+            this.pnlAssets.Name = "pnlAssets";
             //lstAssets
             this.lstAssets.FormattingEnabled = true;
             resources.ApplyResources(this.lstAssets, "lstAssets");
@@ -1385,7 +1385,7 @@ namespace VC_Savegame_Editor
             this.tabMain.ResumeLayout(false);
             this.tabGeneral.ResumeLayout(false);
             this.tabGeneral.PerformLayout();
-            this.pnlAssetz.ResumeLayout(false);
+            this.pnlAssets.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)this.numAssetDailyMoney).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.numAssetMaxMoney).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.numHealth).EndInit();

@@ -19,61 +19,61 @@ namespace VC_Savegame_Editor
 			mnuMain.Visible = false;
 			tabMain.Visible = false;
 			base.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-			DateTime now = default(DateTime);
+			DateTime modified = default(DateTime);
 			checked
 			{
-				int num = 0;
+				int index = 0;
 				do
 				{
-					string text = path + $"GTAVCsf{num + 1}.b";
-					string text2 = "Save File " + Conversions.ToString(num + 1) + " Unused";
-					loadMenu[num].Tag = text;
-					saveMenu[num].Tag = text;
-					if (File.Exists(text))
+					string filePath = path + $"GTAVCsf{index + 1}.b";
+					string saveName = "Save File " + Conversions.ToString(index + 1) + " Unused";
+					loadMenu[index].Tag = filePath;
+					saveMenu[index].Tag = filePath;
+					if (File.Exists(filePath))
 					{
-						byte[] array = File.ReadAllBytes(text);
-						text2 = "";
+						byte[] data = File.ReadAllBytes(filePath);
+						saveName = "";
 						int i = 0;
 						while (true)
 						{
-							if (array[4 + i] == 0)
+							if (data[4 + i] == 0)
 							{
 								break;
 							}
-							text2 += Conversions.ToString(Strings.Chr(array[4 + i]));
+							saveName += Conversions.ToString(Strings.Chr(data[4 + i]));
 							i += 2;
 							if (i > 42)
 							{
 								break;
 							}
 						}
-						text2 = mdlMisc.DecodeText(text2);
-						now = new DateTime(BitConverter.ToInt16(array, 52), array[54], array[58], array[60], array[62], array[64]);
-						loadMenu[num].Text = text2;
-						saveMenu[num].Text = text2;
-						loadMenu[num].Enabled = true;
+						saveName = mdlMisc.DecodeText(saveName);
+						modified = new DateTime(BitConverter.ToInt16(data, 52), data[54], data[58], data[60], data[62], data[64]);
+						loadMenu[index].Text = saveName;
+						saveMenu[index].Text = saveName;
+						loadMenu[index].Enabled = true;
 					}
 					else
 					{
-						text = "";
-						now = default(DateTime);
+						filePath = "";
+						modified = default(DateTime);
 					}
-					mdlViceAnimator.CreateSaveFileBitmap(text2, now, num);
-					SaveFileSlot obj = sfs[num];
-					obj.Parent = this;
-					obj.Top = num * 30 + 106;
-					obj.Tag = num;
-					obj.Left = 92;
-					obj.SaveFileName = text2;
-					if (Operators.CompareString(text, "", TextCompare: false) != 0)
+					mdlViceAnimator.CreateSaveFileBitmap(saveName, modified, index);
+					SaveFileSlot slot = sfs[index];
+					slot.Parent = this;
+					slot.Top = index * 30 + 106;
+					slot.Tag = index;
+					slot.Left = 92;
+					slot.SaveFileName = saveName;
+					if (Operators.CompareString(filePath, "", TextCompare: false) != 0)
 					{
-						obj.ModificationTime = now.ToString();
+						slot.ModificationTime = modified.ToString();
 					}
-					obj.SaveFilePath = text;
-					sfs[num].Visible = false;
-					num++;
+					slot.SaveFilePath = filePath;
+					sfs[index].Visible = false;
+					index++;
 				}
-				while (num <= 7);
+				while (index <= 7);
 				mdlViceAnimator.MergeTextNImage();
 				mdlViceAnimator.MoveViceSelection(0);
 			}
@@ -83,18 +83,18 @@ namespace VC_Savegame_Editor
 		{
 			checked
 			{
-				bool[] array = new bool[2];
+				bool[] previous = new bool[2];
 				dlgSettings dlgSettings = MyProject.Forms.dlgSettings;
-				array[0] = dlgSettings.chkSound.Checked;
-				array[1] = dlgSettings.chkSaveTime.Checked;
+				previous[0] = dlgSettings.chkSound.Checked;
+				previous[1] = dlgSettings.chkSaveTime.Checked;
 				if (dlgSettings.ShowDialog() == DialogResult.OK)
 				{
 					SaveSettings();
 				}
 				else
 				{
-					dlgSettings.chkSound.Checked = array[0];
-					dlgSettings.chkSaveTime.Checked = array[1];
+					dlgSettings.chkSound.Checked = previous[0];
+					dlgSettings.chkSaveTime.Checked = previous[1];
 				}
 			}
 		}
@@ -123,14 +123,14 @@ namespace VC_Savegame_Editor
 				}
 				dlgMap.CreateMarks(dgvPickups.RowCount);
 				int num = 0;
-				int num2 = unchecked(dlgMap.objectz.Length) - 1;
+				int num2 = unchecked(dlgMap.marks.Length) - 1;
 				int num3 = num;
 				while (num3 <= num2)
 				{
 					x = Conversions.ToSingle(dgvPickups.Rows[num3].Cells[1].Value);
 					y = Conversions.ToSingle(dgvPickups.Rows[num3].Cells[2].Value);
-					dlgMap.objectz[num3].Location = mdlMisc.CoordToLocation(x, y, true);
-					dlgMap.ttObjectNames.SetToolTip(dlgMap.objectz[num3], Conversions.ToString(dgvPickups.Rows[num3].Cells[0].Value));
+					dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(x, y, true);
+					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[num3], Conversions.ToString(dgvPickups.Rows[num3].Cells[0].Value));
 					num3++;
 				}
 				dlgMap.ShownItems = 0;
@@ -147,12 +147,12 @@ namespace VC_Savegame_Editor
 				{
 					dlgMap.CreateMarks(dgvVehicles.RowCount);
 					int num = 0;
-					int num2 = unchecked(dlgMap.objectz.Length) - 1;
+					int num2 = unchecked(dlgMap.marks.Length) - 1;
 					int num3 = num;
 					while (num3 <= num2)
 					{
-						dlgMap.objectz[num3].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvVehicles.Rows[num3].Cells[1].Value), Conversions.ToDouble(dgvVehicles.Rows[num3].Cells[2].Value), true);
-						dlgMap.ttObjectNames.SetToolTip(dlgMap.objectz[num3], Conversions.ToString(dgvVehicles.Rows[num3].Cells[0].Value));
+						dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvVehicles.Rows[num3].Cells[1].Value), Conversions.ToDouble(dgvVehicles.Rows[num3].Cells[2].Value), true);
+						dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[num3], Conversions.ToString(dgvVehicles.Rows[num3].Cells[0].Value));
 						num3++;
 					}
 					dlgMap.ShownItems = 1;
@@ -177,12 +177,12 @@ namespace VC_Savegame_Editor
 				}
 				dlgMap.CreateMarks(dgvWeapons.RowCount);
 				int num = 0;
-				int num2 = unchecked(dlgMap.objectz.Length) - 1;
+				int num2 = unchecked(dlgMap.marks.Length) - 1;
 				int num3 = num;
 				while (num3 <= num2)
 				{
-					dlgMap.objectz[num3].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvWeapons.Rows[num3].Cells[1].Value), Conversions.ToDouble(dgvWeapons.Rows[num3].Cells[2].Value), true);
-					dlgMap.ttObjectNames.SetToolTip(dlgMap.objectz[num3], Conversions.ToString(dgvWeapons.Rows[num3].Cells[0].Value));
+					dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvWeapons.Rows[num3].Cells[1].Value), Conversions.ToDouble(dgvWeapons.Rows[num3].Cells[2].Value), true);
+					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[num3], Conversions.ToString(dgvWeapons.Rows[num3].Cells[0].Value));
 					num3++;
 				}
 				dlgMap.ShownItems = 2;
@@ -202,11 +202,11 @@ namespace VC_Savegame_Editor
 				}
 				dlgMap.CreateMarks(checked(lstRampages.Count));
 				int num = 0;
-				int num2 = unchecked(dlgMap.objectz.Length) - 1;
+				int num2 = unchecked(dlgMap.marks.Length) - 1;
 				int num3 = num;
 				while (num3 <= num2)
 				{
-					dlgMap.objectz[num3].Location = mdlMisc.CoordToLocation(lstRampages[num3].X, lstRampages[num3].Y, true);
+					dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(lstRampages[num3].X, lstRampages[num3].Y, true);
 					num3++;
 				}
 				dlgMap.ShownItems = 3;
@@ -273,13 +273,13 @@ namespace VC_Savegame_Editor
 			{
 				if (mdlViceAnimator.SlotNextTime >= -1 && mdlViceAnimator.SlotNextTime <= 7)
 				{
-					string text = sfPath;
-					int num = mdlViceAnimator.ActiveSFSlot;
+					string filePath = sfPath;
+					int slot = mdlViceAnimator.ActiveSFSlot;
 					if (mdlViceAnimator.SlotNextTime > -1)
 					{
-						num = mdlViceAnimator.SlotNextTime;
+						slot = mdlViceAnimator.SlotNextTime;
 					}
-					if (loadMenu[num].Enabled || Operators.CompareString(sfPath, "", TextCompare: false) != 0)
+					if (loadMenu[slot].Enabled || Operators.CompareString(sfPath, "", TextCompare: false) != 0)
 					{
 						if (MyProject.Forms.dlgSettings.chkSound.Checked)
 						{
@@ -287,9 +287,9 @@ namespace VC_Savegame_Editor
 						}
 						if (Operators.CompareString(sfPath, "", TextCompare: false) == 0)
 						{
-							text = Conversions.ToString(loadMenu[num].Tag);
+							filePath = Conversions.ToString(loadMenu[slot].Tag);
 						}
-						LoadFile(text);
+						LoadFile(filePath);
 						HideViceMenu();
 					}
 					else if (MyProject.Forms.dlgSettings.chkSound.Checked)

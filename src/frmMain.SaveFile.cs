@@ -99,21 +99,21 @@ namespace VC_Savegame_Editor
 		private void LoadWeapons()
 		{
 			
-            int mins, ammo;
+            int weaponID, ammo;
 
 			chkKnuckle.Checked = mdlAddress.GetByte(mdlAddress.aKnuckle) != 0;
 			for (int i = 0, loopTo = mdlAddress.aWeapons.Length - 1; i <= loopTo; i++)
 			{
 				Weapon w = weapons[i];
-				mins = mdlAddress.GetByte(mdlAddress.aWeapons[i].ExactAddress);
+				weaponID = mdlAddress.GetByte(mdlAddress.aWeapons[i].ExactAddress);
 				ammo = mdlAddress.GetLong(mdlAddress.aWeaponAmmos[i].ExactAddress);
 				//if selected weapon is None set ammo to zero
-				if (mins == 0L)
+				if (weaponID == 0L)
 					ammo = 0;
-				w.SelectedWeapon = mins;
+				w.SelectedWeapon = weaponID;
 				w.Ammo = ammo;
 				//mark the weapon available if there is one
-				if (mins > 0)
+				if (weaponID > 0)
                     w.Available = true;
 				else
                     w.Available = false;
@@ -139,7 +139,7 @@ namespace VC_Savegame_Editor
             lstPickupAddr.Clear();
 			lstWeaponAddr.Clear();
             lstAssets.Items.Clear();
-			lstAssetMoneyz.Clear();
+			lstAssetMoneys.Clear();
 			lstRampages.Clear();
             tvwGarages.Nodes.Clear();
 
@@ -227,7 +227,7 @@ namespace VC_Savegame_Editor
 					asset.DailyMoney = (short)mdlAddress.GetShort(i + 32);
 					asset.Address = i;
 
-					lstAssetMoneyz.Add(asset);
+					lstAssetMoneys.Add(asset);
 				}
 
 				// add Rampage starts here
@@ -273,7 +273,7 @@ namespace VC_Savegame_Editor
 			}
 
             lblFound.Text = string.Format("Displaying: {0} items", this.dgvPickups.RowCount);
-            pnlAssetz.Enabled = (lstAssets.Items.Count > 0);
+            pnlAssets.Enabled = (lstAssets.Items.Count > 0);
 		}
 
         private void LoadVehicles()
@@ -491,7 +491,7 @@ namespace VC_Savegame_Editor
 			AssetMoney asset;
 			for (i = 0; i <= this.lstAssets.Items.Count - 1; i++)
 			{
-				asset = lstAssetMoneyz[i];
+				asset = lstAssetMoneys[i];
 				mdlAddress.SetLong(asset.Address + 24, asset.MaxMoney);
 				mdlAddress.SetShort(asset.Address + 32, asset.DailyMoney);
 			}

@@ -23,7 +23,7 @@ namespace VC_Savegame_Editor
                 // Load settings.  Do this first.
                 LoadSettings();
 
-                InitializeTingz();
+                InitializeAll();
                 LoadViceStyle();
 
                 this.OpenFileDialog1.InitialDirectory = path;
@@ -45,7 +45,7 @@ namespace VC_Savegame_Editor
             }
         }
 
-        private void InitializeTingz()
+        private void InitializeAll()
         {
             InitializeMenus();
             InitializeWeapons();
@@ -68,7 +68,7 @@ namespace VC_Savegame_Editor
             }
             while (i <= 7);
 
-            lstAssetMoneyz = new System.Collections.Generic.List<AssetMoney>();
+            lstAssetMoneys = new System.Collections.Generic.List<AssetMoney>();
             lstRampages = new System.Collections.Generic.List<Coord>();
             Int32 lastPickup = checked(mdlMisc.PickupNames.Length - 1);
             for (i = 0; i <= lastPickup; i = checked(i + 1))
@@ -361,7 +361,7 @@ namespace VC_Savegame_Editor
 				mdlAddress.aShotgun,
 				mdlAddress.aMachineGun,
 				mdlAddress.aHeavyWeapon,
-				mdlAddress.aSnipaz,
+				mdlAddress.aSniper,
 				mdlAddress.aGrenades,
 				mdlAddress.aExtra
 			};
@@ -373,7 +373,7 @@ namespace VC_Savegame_Editor
 				mdlAddress.aShotgunAmmo,
 				mdlAddress.aMachineGunAmmo,
 				mdlAddress.aHeavyWeaponAmmo,
-				mdlAddress.aSnipazAmmo,
+				mdlAddress.aSniperAmmo,
 				mdlAddress.aGrenadesAmmo,
 				mdlAddress.aExtraAmmo
 			};

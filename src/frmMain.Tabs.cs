@@ -18,20 +18,20 @@ namespace VC_Savegame_Editor
         {
             if ((e.ColumnIndex == 5) | (e.ColumnIndex == 6))
             {
-                int vcolor3;
-                dlgColorSelection dlgCPal3 = My.MyProject.Forms.dlgColorSelection;
-                vcolor3 = Conversions.ToInteger(dgvVehicles[e.ColumnIndex, e.RowIndex].Value);
-                dlgCPal3.SelectedColor = vcolor3;
-                if (vcolor3 == -1)
+                int color;
+                dlgColorSelection colorDialog = My.MyProject.Forms.dlgColorSelection;
+                color = Conversions.ToInteger(dgvVehicles[e.ColumnIndex, e.RowIndex].Value);
+                colorDialog.SelectedColor = color;
+                if (color == -1)
                 {
-                    vcolor3 = 95;
-                    dlgCPal3.ColorPreview.Image = My.Resources.Resources.kerdojel_nagy;
+                    color = 95;
+                    colorDialog.ColorPreview.Image = My.Resources.Resources.kerdojel_nagy;
                 }
 
-                dlgCPal3.ColorPreview.BackColor = dlgCPal3.ColorBoxes[vcolor3].BackColor;
-                if (dlgCPal3.ShowDialog() == DialogResult.OK)
-                    dgvVehicles[e.ColumnIndex, e.RowIndex].Value = dlgCPal3.SelectedColor;
-                dlgCPal3 = null;
+                colorDialog.ColorPreview.BackColor = colorDialog.ColorBoxes[color].BackColor;
+                if (colorDialog.ShowDialog() == DialogResult.OK)
+                    dgvVehicles[e.ColumnIndex, e.RowIndex].Value = colorDialog.SelectedColor;
+                colorDialog = null;
                 e.Cancel = true;
             }
         }
@@ -298,7 +298,7 @@ namespace VC_Savegame_Editor
             lstGarageCars[SelectedGarageSlot] = garageCar;
         }
 
-        private void chkProofshit_CheckedChanged(object sender, System.EventArgs e)
+        private void chkProof_CheckedChanged(object sender, System.EventArgs e)
         {
             if (SelectedGarageSlot == -1)
             {
@@ -525,13 +525,13 @@ namespace VC_Savegame_Editor
             }
 
             Vehicle garageCar = lstGarageCars[SelectedGarageSlot];
-            dlgColorSelection dlgCPal2 = My.MyProject.Forms.dlgColorSelection;
-            dlgCPal2.ColorBoxes[95].Visible = false;
+            dlgColorSelection colorDialog = My.MyProject.Forms.dlgColorSelection;
+            colorDialog.ColorBoxes[95].Visible = false;
             if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "Tag", new object[0], null, null, null), 1, false))
-                dlgCPal2.SelectedColor = garageCar.Color1;
+                colorDialog.SelectedColor = garageCar.Color1;
             if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "Tag", new object[0], null, null, null), 2, false))
-                dlgCPal2.SelectedColor = garageCar.Color2;
-            dlgCPal2.ColorPreview.BackColor = mdlMisc.GetColor(dlgCPal2.SelectedColor);
+                colorDialog.SelectedColor = garageCar.Color2;
+            colorDialog.ColorPreview.BackColor = mdlMisc.GetColor(colorDialog.SelectedColor);
             if (My.MyProject.Forms.dlgColorSelection.ShowDialog() == DialogResult.OK)
             {
                 if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "Tag", new object[0], null, null, null), 1, false))
@@ -539,11 +539,11 @@ namespace VC_Savegame_Editor
                 if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "Tag", new object[0], null, null, null), 2, false))
                     garageCar.Color2 = checked((byte)My.MyProject.Forms.dlgColorSelection.SelectedColor);
                 lstGarageCars[SelectedGarageSlot] = garageCar;
-                NewLateBinding.LateSet(sender, null, "BackColor", new object[] { dlgCPal2.ColorPreview.BackColor }, null, null);
+                NewLateBinding.LateSet(sender, null, "BackColor", new object[] { colorDialog.ColorPreview.BackColor }, null, null);
             }
 
-            dlgCPal2.ColorBoxes[95].Visible = true;
-            dlgCPal2 = null;
+            colorDialog.ColorBoxes[95].Visible = true;
+            colorDialog = null;
         }
 
         private void RemoveGarageNode(string name)
@@ -669,20 +669,20 @@ namespace VC_Savegame_Editor
 
         private void lstAssets_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            numAssetMaxMoney.Value = lstAssetMoneyz[lstAssets.SelectedIndex].MaxMoney;
-            numAssetDailyMoney.Value = lstAssetMoneyz[lstAssets.SelectedIndex].DailyMoney;
+            numAssetMaxMoney.Value = lstAssetMoneys[lstAssets.SelectedIndex].MaxMoney;
+            numAssetDailyMoney.Value = lstAssetMoneys[lstAssets.SelectedIndex].DailyMoney;
         }
 
         private void ReadCoordsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            dlgMap dlgGMap = My.MyProject.Forms.dlgMap;
-            dlgGMap.DeleteMarks();
-            dlgGMap.ShownItems = -1;
-            dlgGMap.lblInfo.Text = "";
-            dlgGMap.picInfo.Visible = true;
-            dlgGMap.picMap.Cursor = Cursors.Cross;
-            dlgGMap.Show();
-            dlgGMap = null;
+            dlgMap map = My.MyProject.Forms.dlgMap;
+            map.DeleteMarks();
+            map.ShownItems = -1;
+            map.lblInfo.Text = "";
+            map.picInfo.Visible = true;
+            map.picMap.Cursor = Cursors.Cross;
+            map.Show();
+            map = null;
         }
 
         private void frmMain_MouseMove(object sender, MouseEventArgs e)
@@ -699,16 +699,16 @@ namespace VC_Savegame_Editor
             Refresh();
         }
 
-        private void numAssetDailyMoney_ValueChanged(object sender, System.EventArgs e)
+        private void numAssetMoney_ValueChanged(object sender, System.EventArgs e)
         {
             if (lstAssets.SelectedIndex > -1)
             {
-                AssetMoney tempAsset = lstAssetMoneyz[lstAssets.SelectedIndex];
+                AssetMoney tempAsset = lstAssetMoneys[lstAssets.SelectedIndex];
                 if (object.Equals(RuntimeHelpers.GetObjectValue(sender), numAssetMaxMoney))
                     tempAsset.MaxMoney = (int)Math.Round(numAssetMaxMoney.Value);
                 if (object.Equals(RuntimeHelpers.GetObjectValue(sender), numAssetDailyMoney))
                     tempAsset.DailyMoney = (short)Math.Round(numAssetDailyMoney.Value);
-                lstAssetMoneyz[lstAssets.SelectedIndex] = tempAsset;
+                lstAssetMoneys[lstAssets.SelectedIndex] = tempAsset;
             }
         }
 

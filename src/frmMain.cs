@@ -203,8 +203,8 @@ namespace VC_Savegame_Editor {
         private Button _btnDelete;
         [AccessedThroughProperty("btnAddVehicle")]
         private Button _btnAddVehicle;
-        [AccessedThroughProperty("pnlAssetz")]
-        private Panel _pnlAssetz;
+        [AccessedThroughProperty("pnlAssets")]
+        private Panel _pnlAssets;
         [AccessedThroughProperty("Weapon9")]
         private Weapon _Weapon9;
         [AccessedThroughProperty("DataGridViewComboBoxColumn1")]
@@ -309,7 +309,7 @@ namespace VC_Savegame_Editor {
         private List<PickupAddress> lstPickupAddr;
         private List<PickupAddress> lstWeaponAddr;
         private List<Coord> lstRampages;
-        private List<AssetMoney> lstAssetMoneyz;
+        private List<AssetMoney> lstAssetMoneys;
         private List<Vehicle> lstGarageCars;
         private List<byte> lstGarageCarTypes;
 

@@ -42,8 +42,8 @@ namespace VC_Savegame_Editor
 		public static Address aMachineGunAmmo = new Address(2, 1210);
 		public static Address aHeavyWeapon = new Address(2, 1222);
 		public static Address aHeavyWeaponAmmo = new Address(2, 1234);
-		public static Address aSnipaz = new Address(2, 1246);
-		public static Address aSnipazAmmo = new Address(2, 1258);
+		public static Address aSniper = new Address(2, 1246);
+		public static Address aSniperAmmo = new Address(2, 1258);
 		public static Address aGrenades = new Address(2, 1102);
 		public static Address aGrenadesAmmo = new Address(2, 1114);
 		public static Address aExtra = new Address(2, 1270);

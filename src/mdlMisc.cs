@@ -255,7 +255,7 @@ namespace VC_Savegame_Editor
 						int loopTo1 = mdlAddress.BlockStarts[checked(i2 + 1)];
 						for (j = 0; j <= loopTo1; j++)
 						{
-							if (checked((mdlMisc.Getbyyte(checked(mdlAddress.BlockStarts[i2] + j), data1) == 17) & (mdlMisc.Getbyyte(checked(mdlAddress.BlockStarts[i2] + j), data2) == 23)))
+							if (checked((mdlMisc.GetByte(checked(mdlAddress.BlockStarts[i2] + j), data1) == 17) & (mdlMisc.GetByte(checked(mdlAddress.BlockStarts[i2] + j), data2) == 23)))
 							{
 								int at = checked(mdlAddress.BlockStarts[i2] + j);
 								string blockOutput = data1[at] + "   " + data2[at] + "   " + Conversion.Hex(at);
@@ -263,7 +263,7 @@ namespace VC_Savegame_Editor
 							}
 						}
 					}
-					if ((mdlMisc.Getbyyte(i, data1) == 17) & (checked(mdlMisc.Getbyyte(i, data1) + 6) == mdlMisc.Getbyyte(i, data2)))
+					if ((mdlMisc.GetByte(i, data1) == 17) & (checked(mdlMisc.GetByte(i, data1) + 6) == mdlMisc.GetByte(i, data2)))
 					{
 						string output = data1[i] + "   " + data2[i] + "   " + Conversion.Hex(i);
 						Interaction.MsgBox(output);
@@ -281,15 +281,15 @@ namespace VC_Savegame_Editor
 		}
 
 
-		public static int GetLooong(int address, byte[] tomb)
+		public static int GetLong(int address, byte[] data)
 		{
 			int result = default;
 			try
 			{
-				int x = unchecked(tomb[address + 3] * 256 * 256 * 256);
-				x = checked(x + (tomb[address + 2] * 256 * 256));
-				x = checked(x + (tomb[address + 1] * 256));
-				x = checked(x + tomb[address]);
+				int x = unchecked(data[address + 3] * 256 * 256 * 256);
+				x = checked(x + (data[address + 2] * 256 * 256));
+				x = checked(x + (data[address + 1] * 256));
+				x = checked(x + data[address]);
 				result = x;
 			}
 			catch (Exception ex)
@@ -300,12 +300,12 @@ namespace VC_Savegame_Editor
 			return result;
 		}
 
-		public static int Getbyyte(int address, byte[] tomb)
+		public static int GetByte(int address, byte[] data)
 		{
 			int result = default;
 			try
 			{
-				int x = tomb[address];
+				int x = data[address];
 				result = x;
 			}
 			catch (Exception ex)

@@ -42,16 +42,16 @@ namespace VC_Savegame_Editor.Tests
 				f.ShowPickupsToolStripMenuItem.PerformClick();
 				dlgMap map = MyProject.Forms.dlgMap;
 				Assert.True(map.Visible);
-				Assert.Equal(2, map.objectz.Length);
-				Assert.Equal(mdlMisc.CoordToLocation(-50, 75), map.objectz[1].Location);
-				Assert.Equal("Armor", map.ttObjectNames.GetToolTip(map.objectz[1]));
+				Assert.Equal(2, map.marks.Length);
+				Assert.Equal(mdlMisc.CoordToLocation(-50, 75), map.marks[1].Location);
+				Assert.Equal("Armor", map.ttObjectNames.GetToolTip(map.marks[1]));
 				f.ShowCarsToolStripMenuItem.PerformClick();
-				Assert.Equal(new[] { "Admiral", "Cheetah", "Angel" }, map.objectz.Select(o => map.ttObjectNames.GetToolTip(o)));
+				Assert.Equal(new[] { "Admiral", "Cheetah", "Angel" }, map.marks.Select(o => map.ttObjectNames.GetToolTip(o)));
 				f.ShowWeaponPickupsToolStripMenuItem.PerformClick();
-				Assert.Equal(mdlMisc.CoordToLocation(300, -400), map.objectz[0].Location);
+				Assert.Equal(mdlMisc.CoordToLocation(300, -400), map.marks[0].Location);
 
 				f.ReadCoordsToolStripMenuItem.PerformClick();
-				Assert.Empty(map.objectz);
+				Assert.Empty(map.marks);
 				Point health = mdlMisc.CoordToLocation(100.5, 200.25, false);
 				StartTests.Raise(map.picMap, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, health.X, health.Y, 0));
 				float[] read = map.lblInfo.Text.Split(new[] { "X = ", "Y = " }, StringSplitOptions.RemoveEmptyEntries).Select(float.Parse).ToArray();
