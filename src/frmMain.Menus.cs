@@ -122,16 +122,12 @@ namespace VC_Savegame_Editor
 					return;
 				}
 				dlgMap.CreateMarks(dgvPickups.RowCount);
-				int num = 0;
-				int num2 = unchecked(dlgMap.marks.Length) - 1;
-				int num3 = num;
-				while (num3 <= num2)
+				for (int i = 0; i < dlgMap.marks.Length; i++)
 				{
-					x = Conversions.ToSingle(dgvPickups.Rows[num3].Cells[1].Value);
-					y = Conversions.ToSingle(dgvPickups.Rows[num3].Cells[2].Value);
-					dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(x, y, true);
-					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[num3], Conversions.ToString(dgvPickups.Rows[num3].Cells[0].Value));
-					num3++;
+					x = Conversions.ToSingle(dgvPickups.Rows[i].Cells[1].Value);
+					y = Conversions.ToSingle(dgvPickups.Rows[i].Cells[2].Value);
+					dlgMap.marks[i].Location = mdlMisc.CoordToLocation(x, y, true);
+					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvPickups.Rows[i].Cells[0].Value));
 				}
 				dlgMap.ShownItems = 0;
 				dlgMap.Show();
@@ -146,14 +142,10 @@ namespace VC_Savegame_Editor
 				if (dgvVehicles.RowCount > 0)
 				{
 					dlgMap.CreateMarks(dgvVehicles.RowCount);
-					int num = 0;
-					int num2 = unchecked(dlgMap.marks.Length) - 1;
-					int num3 = num;
-					while (num3 <= num2)
+					for (int i = 0; i < dlgMap.marks.Length; i++)
 					{
-						dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvVehicles.Rows[num3].Cells[1].Value), Conversions.ToDouble(dgvVehicles.Rows[num3].Cells[2].Value), true);
-						dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[num3], Conversions.ToString(dgvVehicles.Rows[num3].Cells[0].Value));
-						num3++;
+						dlgMap.marks[i].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvVehicles.Rows[i].Cells[1].Value), Conversions.ToDouble(dgvVehicles.Rows[i].Cells[2].Value), true);
+						dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvVehicles.Rows[i].Cells[0].Value));
 					}
 					dlgMap.ShownItems = 1;
 					dlgMap.Show();
@@ -176,14 +168,10 @@ namespace VC_Savegame_Editor
 					return;
 				}
 				dlgMap.CreateMarks(dgvWeapons.RowCount);
-				int num = 0;
-				int num2 = unchecked(dlgMap.marks.Length) - 1;
-				int num3 = num;
-				while (num3 <= num2)
+				for (int i = 0; i < dlgMap.marks.Length; i++)
 				{
-					dlgMap.marks[num3].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvWeapons.Rows[num3].Cells[1].Value), Conversions.ToDouble(dgvWeapons.Rows[num3].Cells[2].Value), true);
-					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[num3], Conversions.ToString(dgvWeapons.Rows[num3].Cells[0].Value));
-					num3++;
+					dlgMap.marks[i].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvWeapons.Rows[i].Cells[1].Value), Conversions.ToDouble(dgvWeapons.Rows[i].Cells[2].Value), true);
+					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvWeapons.Rows[i].Cells[0].Value));
 				}
 				dlgMap.ShownItems = 2;
 				dlgMap.Show();

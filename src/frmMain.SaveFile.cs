@@ -34,7 +34,7 @@ namespace VC_Savegame_Editor
 
 				//Fill Pointer Address Blocks
 				mdlAddress.BlockStarts[0] = 0;
-				for (int i = 1, loopTo = mdlAddress.BlockStarts.Length - 1; i <= loopTo; i++)
+				for (int i = 1; i < mdlAddress.BlockStarts.Length; i++)
 					mdlAddress.BlockStarts[i] = mdlAddress.BlockStarts[i - 1] + mdlAddress.GetLong(mdlAddress.BlockStarts[i - 1]) + 4;
 
 				//Decode Saveslot Name
@@ -59,7 +59,6 @@ namespace VC_Savegame_Editor
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception UnknownWeatherEx = ex;
 					cboWeather.SelectedIndex = 0;
 					ProjectData.ClearProjectError();
 				}
@@ -84,9 +83,8 @@ namespace VC_Savegame_Editor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception LoadingEx = ex;
 
-				mdlMisc.BugReport(LoadingEx);
+				mdlMisc.BugReport(ex);
 				LoadedFile = "";
 				Interaction.MsgBox("Unknown error occured during loading.", MsgBoxStyle.Critical, null);
 
@@ -102,13 +100,13 @@ namespace VC_Savegame_Editor
             int weaponID, ammo;
 
 			chkKnuckle.Checked = mdlAddress.GetByte(mdlAddress.aKnuckle) != 0;
-			for (int i = 0, loopTo = mdlAddress.aWeapons.Length - 1; i <= loopTo; i++)
+			for (int i = 0; i < mdlAddress.aWeapons.Length; i++)
 			{
 				Weapon w = weapons[i];
 				weaponID = mdlAddress.GetByte(mdlAddress.aWeapons[i].ExactAddress);
 				ammo = mdlAddress.GetLong(mdlAddress.aWeaponAmmos[i].ExactAddress);
 				//if selected weapon is None set ammo to zero
-				if (weaponID == 0L)
+				if (weaponID == 0)
 					ammo = 0;
 				w.SelectedWeapon = weaponID;
 				w.Ammo = ammo;
@@ -117,7 +115,6 @@ namespace VC_Savegame_Editor
                     w.Available = true;
 				else
                     w.Available = false;
-				w = null;
 			}
 		}
 
@@ -267,7 +264,7 @@ namespace VC_Savegame_Editor
 					else
 					{
                         lstPickupAddr.Add(pickup);
-                        dataPickups.Rows.Add((object) mdlMisc.GetPickupNameByID(pickupType), (object) crd.X, (object) crd.Y, (object) crd.Z);
+                        dataPickups.Rows.Add(mdlMisc.GetPickupNameByID(pickupType), crd.X, crd.Y, crd.Z);
 					}
 				}
 			}
@@ -384,13 +381,13 @@ namespace VC_Savegame_Editor
 		{
 			if (!Directory.Exists(path))
 				Directory.CreateDirectory(path);
-			SaveContent(Conversions.ToString(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Tag", new object[] {}, null, null, null))));
+			SaveContent(Conversions.ToString(NewLateBinding.LateGet(sender, null, "Tag", new object[0], null, null, null)));
 		}
 
 		private void SaveContent(string where)
 		{
 			DateTime save_time;
-			byte[] TmpBuffer = new byte[mdlAddress.sfBytes.Length - 1 + 1];
+			byte[] TmpBuffer = new byte[mdlAddress.sfBytes.Length];
 
 			save_time = DateAndTime.Now;
 
@@ -458,15 +455,13 @@ namespace VC_Savegame_Editor
 			catch (DataException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				DataException customEx = ex;
-				Interaction.MsgBox(customEx.Message, MsgBoxStyle.Exclamation, null);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, null);
 				ProjectData.ClearProjectError();
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exInner = ex;
-				mdlMisc.BugReport(exInner);
+				mdlMisc.BugReport(ex);
 				Interaction.MsgBox("Unknown error occured during saving.", MsgBoxStyle.Critical, null);
 				ProjectData.ClearProjectError();
 			}
@@ -501,7 +496,7 @@ namespace VC_Savegame_Editor
 		{
             int j;
 
-			for (int i = 0, loopTo = 7; i <= loopTo; i++)
+			for (int i = 0; i <= 7; i++)
 			{
                 if (i < 2)
                     j = i;
@@ -521,21 +516,19 @@ namespace VC_Savegame_Editor
 		{
 			//cannot be saved as boolean!
 			mdlAddress.SetByte(mdlAddress.aKnuckle, (byte)(chkKnuckle.Checked ? 1 : 0));
-            for (int i = 0, loopTo8 = mdlAddress.aWeapons.Length - 1; i <= loopTo8; i++)
+            for (int i = 0; i < mdlAddress.aWeapons.Length; i++)
             {
                 Weapon w = weapons[i];
                 mdlAddress.SetByte(mdlAddress.aWeapons[i], (byte)w.SelectedWeapon);
 
                 if (i > 0)
                     mdlAddress.SetLong(mdlAddress.aWeaponAmmos[i], w.Ammo);
-                w = null;
             }
 		}
 
 		private void SavePickups()
 		{
-            int i, loopTo;
-            for (i = 0, loopTo = dataPickups.Rows.Count - 1; i <= loopTo; i++)
+            for (int i = 0; i < dataPickups.Rows.Count; i++)
 			{
                 mdlAddress.SetFloat(lstPickupAddr[i].Address1 + 6, Conversions.ToSingle(dataPickups.Rows[i][1]));
                 mdlAddress.SetFloat(lstPickupAddr[i].Address1 + 10, Conversions.ToSingle(dataPickups.Rows[i][2]));
@@ -549,7 +542,7 @@ namespace VC_Savegame_Editor
 		private void SaveWeaponPickups()
 		{
             int weaponID;
-            for (int i = 0, loopTo = dataWeapons.Rows.Count - 1; i <= loopTo; i++)
+            for (int i = 0; i < dataWeapons.Rows.Count; i++)
 			{
                 DataRow weaponRow = dataWeapons.Rows[i];
                 weaponID = mdlMisc.GetWeaponIDByName(Conversions.ToString(weaponRow[0]));
@@ -577,7 +570,7 @@ namespace VC_Savegame_Editor
             int total = dataVehicles.Rows.Count;
 
             mdlAddress.SetByte(mdlAddress.aNumVehicles, Convert.ToByte(dataVehicleIndex));
-            for (int i = 0, loopTo = total - 1; i <= loopTo; i++)
+            for (int i = 0; i < total; i++)
             {
                 DataRow r = dataVehicles.Rows[i];
                 VehAddr = Conversions.ToInteger(r[13]) * 44 + startAddr;
@@ -597,9 +590,9 @@ namespace VC_Savegame_Editor
 		private void SaveGarages()
 		{			
 			Vehicle tVeh;
-            int i, j, loopTo, loopTo1;
+            int i, j;
 			// throw any car parked in always-empty-garage
-			for (i = 0, loopTo = lstGarageCars.Count - 1; i <= loopTo; i++)
+			for (i = 0; i < lstGarageCars.Count; i++)
 			{
 				if (lstGarageCarTypes[i] == 0 & lstGarageCars[i].Type > 0)
 				{
@@ -663,7 +656,7 @@ namespace VC_Savegame_Editor
 			}
 
 			// save each parked car state
-			for (j = 0, loopTo1 = lstGarageCars.Count - 1; j <= loopTo1; j++)
+			for (j = 0; j < lstGarageCars.Count; j++)
 			{
 				tVeh = lstGarageCars[j];
 			    i = tVeh.Address;

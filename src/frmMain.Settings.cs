@@ -35,12 +35,10 @@ namespace VC_Savegame_Editor
 		{
 			try
 			{
-				var writer = new System.IO.StreamWriter("settings.ini");
-				System.IO.StreamWriter sw = writer;
+				var sw = new System.IO.StreamWriter("settings.ini");
 				sw.WriteLine(MyProject.Forms.dlgSettings.chkSound.Checked);
 				sw.WriteLine(MyProject.Forms.dlgSettings.chkSaveTime.Checked);
 				sw.Close();
-				sw = null;
 			}
 			catch (Exception ex)
 			{

@@ -89,254 +89,229 @@ namespace VC_Savegame_Editor
 
         private void InitializeCars()
 		{
-			checked
+			mdlMisc.CarIDs = new int[107]
 			{
-				int num = 0;
-				switch (num)
-				{
-					default:
-					mdlMisc.CarIDs = new int[107]
-					{
-						175,
-						180,
-						146,
-						166,
-						215,
-						159,
-						163,
-						229,
-						154,
-						226,
-						234,
-						235,
-						152,
-						228,
-						212,
-						161,
-						168,
-						187,
-						145,
-						236,
-						165,
-						167,
-						202,
-						210,
-						164,
-						181,
-						211,
-						203,
-						157,
-						149,
-						192,
-						220,
-						147,
-						137,
-						185,
-						193,
-						179,
-						196,
-						222,
-						204,
-						224,
-						232,
-						233,
-						155,
-						131,
-						141,
-						223,
-						216,
-						130,
-						133,
-						201,
-						140,
-						214,
-						217,
-						230,
-						148,
-						153,
-						144,
-						197,
-						173,
-						200,
-						191,
-						134,
-						207,
-						178,
-						156,
-						227,
-						143,
-						160,
-						219,
-						171,
-						194,
-						231,
-						195,
-						183,
-						209,
-						162,
-						136,
-						172,
-						170,
-						205,
-						206,
-						198,
-						225,
-						177,
-						158,
-						135,
-						174,
-						190,
-						213,
-						199,
-						182,
-						176,
-						169,
-						132,
-						139,
-						150,
-						189,
-						138,
-						184,
-						218,
-						221,
-						142,
-						208,
-						151,
-						186,
-						188
-					};
-					mdlMisc.CarNames = new string[107]
-					{
-						"Admiral",
-						"airtrain",
-						"Ambulance",
-						"Angel",
-						"Baggage Handler",
-						"Banshee",
-						"Barracks OL",
-						"Benson",
-						"BF Injection",
-						"Blista Compact",
-						"Bloodring Banger A",
-						"Bloodring Banger B",
-						"Bobcat",
-						"Boxville",
-						"Burrito",
-						"Bus",
-						"Cabbie",
-						"Caddy",
-						"Cheetah",
-						"Cheetah (police)",
-						"chopper",
-						"Coach",
-						"Coast Guard",
-						"Comet",
-						"Cuban Hermes",
-						"deaddodo",
-						"Deluxo",
-						"Dinghy",
-						"Enforcer",
-						"Esperanto",
-						"Faggio",
-						"FBI Rancher",
-						"FBI Washington",
-						"Firetruck",
-						"Flatbed",
-						"Freeway",
-						"Gang Burrito",
-						"Glendale",
-						"Greenwood",
-						"Hermes",
-						"Hotring Racer",
-						"Hotring Racer A",
-						"Hotring Racer B",
-						"Hunter",
-						"Idaho",
-						"Infernus",
-						"Jetmax",
-						"Kaufman Cab",
-						"Landstalker",
-						"Linerunner",
-						"Love Fist",
-						"Manana",
-						"Marquis",
-						"Maverick",
-						"Mesa Grande",
-						"Moonbeam",
-						"Mr. Whoopee",
-						"Mule",
-						"Oceanic",
-						"Packer",
-						"Patriot",
-						"PCJ 600",
-						"Perennial",
-						"Phoenix",
-						"Pizza Boy",
-						"Police",
-						"Police Maverick",
-						"Pony",
-						"Predator",
-						"Rancher",
-						"RC Bandit",
-						"RC Baron",
-						"RC Goblin",
-						"RC Raider",
-						"Reefer",
-						"Regina",
-						"Rhino",
-						"Rio",
-						"Romero's Hearse",
-						"Rumpo",
-						"Sabre",
-						"Sabre Turbo",
-						"Sanchez",
-						"Sandking",
-						"Sea Sparrow",
-						"Securicar",
-						"Sentinel",
-						"Sentinel XS",
-						"Skimmer",
-						"Spand Express",
-						"Sparrow",
-						"Speeder",
-						"Squalo",
-						"Stallion",
-						"Stinger",
-						"Stretch",
-						"Taxi",
-						"Topfun",
-						"Trashmaster",
-						"Tropic",
-						"VCN Maverick",
-						"Virgo",
-						"Voodoo",
-						"Walton",
-						"Washington",
-						"Yankee",
-						"Zebra"
-					};
-					cboGarageCar.Items.Add("(Empty)");
-					int num2 = 1;
-					int num3 = DataGridViewComboBoxColumn2.Items.Count - 1;
-					int num4 = num2;
-					while (true)
-					{
-						if (num4 <= num3)
-						{
-							cboGarageCar.Items.Add(RuntimeHelpers.GetObjectValue(DataGridViewComboBoxColumn2.Items[num4]));
-							int num5 = num4 + 1;
-							if (num5 > num3)
-							{
-								break;
-							}
-							num4 = num5;
-							continue;
-						}
-						break;
-					}
-					break;
-				}
-			}
+				175,
+				180,
+				146,
+				166,
+				215,
+				159,
+				163,
+				229,
+				154,
+				226,
+				234,
+				235,
+				152,
+				228,
+				212,
+				161,
+				168,
+				187,
+				145,
+				236,
+				165,
+				167,
+				202,
+				210,
+				164,
+				181,
+				211,
+				203,
+				157,
+				149,
+				192,
+				220,
+				147,
+				137,
+				185,
+				193,
+				179,
+				196,
+				222,
+				204,
+				224,
+				232,
+				233,
+				155,
+				131,
+				141,
+				223,
+				216,
+				130,
+				133,
+				201,
+				140,
+				214,
+				217,
+				230,
+				148,
+				153,
+				144,
+				197,
+				173,
+				200,
+				191,
+				134,
+				207,
+				178,
+				156,
+				227,
+				143,
+				160,
+				219,
+				171,
+				194,
+				231,
+				195,
+				183,
+				209,
+				162,
+				136,
+				172,
+				170,
+				205,
+				206,
+				198,
+				225,
+				177,
+				158,
+				135,
+				174,
+				190,
+				213,
+				199,
+				182,
+				176,
+				169,
+				132,
+				139,
+				150,
+				189,
+				138,
+				184,
+				218,
+				221,
+				142,
+				208,
+				151,
+				186,
+				188
+			};
+			mdlMisc.CarNames = new string[107]
+			{
+				"Admiral",
+				"airtrain",
+				"Ambulance",
+				"Angel",
+				"Baggage Handler",
+				"Banshee",
+				"Barracks OL",
+				"Benson",
+				"BF Injection",
+				"Blista Compact",
+				"Bloodring Banger A",
+				"Bloodring Banger B",
+				"Bobcat",
+				"Boxville",
+				"Burrito",
+				"Bus",
+				"Cabbie",
+				"Caddy",
+				"Cheetah",
+				"Cheetah (police)",
+				"chopper",
+				"Coach",
+				"Coast Guard",
+				"Comet",
+				"Cuban Hermes",
+				"deaddodo",
+				"Deluxo",
+				"Dinghy",
+				"Enforcer",
+				"Esperanto",
+				"Faggio",
+				"FBI Rancher",
+				"FBI Washington",
+				"Firetruck",
+				"Flatbed",
+				"Freeway",
+				"Gang Burrito",
+				"Glendale",
+				"Greenwood",
+				"Hermes",
+				"Hotring Racer",
+				"Hotring Racer A",
+				"Hotring Racer B",
+				"Hunter",
+				"Idaho",
+				"Infernus",
+				"Jetmax",
+				"Kaufman Cab",
+				"Landstalker",
+				"Linerunner",
+				"Love Fist",
+				"Manana",
+				"Marquis",
+				"Maverick",
+				"Mesa Grande",
+				"Moonbeam",
+				"Mr. Whoopee",
+				"Mule",
+				"Oceanic",
+				"Packer",
+				"Patriot",
+				"PCJ 600",
+				"Perennial",
+				"Phoenix",
+				"Pizza Boy",
+				"Police",
+				"Police Maverick",
+				"Pony",
+				"Predator",
+				"Rancher",
+				"RC Bandit",
+				"RC Baron",
+				"RC Goblin",
+				"RC Raider",
+				"Reefer",
+				"Regina",
+				"Rhino",
+				"Rio",
+				"Romero's Hearse",
+				"Rumpo",
+				"Sabre",
+				"Sabre Turbo",
+				"Sanchez",
+				"Sandking",
+				"Sea Sparrow",
+				"Securicar",
+				"Sentinel",
+				"Sentinel XS",
+				"Skimmer",
+				"Spand Express",
+				"Sparrow",
+				"Speeder",
+				"Squalo",
+				"Stallion",
+				"Stinger",
+				"Stretch",
+				"Taxi",
+				"Topfun",
+				"Trashmaster",
+				"Tropic",
+				"VCN Maverick",
+				"Virgo",
+				"Voodoo",
+				"Walton",
+				"Washington",
+				"Yankee",
+				"Zebra"
+			};
+			cboGarageCar.Items.Add("(Empty)");
+			for (int i = 1; i < DataGridViewComboBoxColumn2.Items.Count; i++)
+				cboGarageCar.Items.Add(DataGridViewComboBoxColumn2.Items[i]);
 		}
 
 		private void InitializeWeapons()
@@ -450,27 +425,8 @@ namespace VC_Savegame_Editor
 				"Teargas-Grenade",
 				"Camera"
 			};
-			checked
-			{
-				int num = 1;
-				int num2 = unchecked(weapons.Length) - 1;
-				int num3 = num;
-				while (true)
-				{
-					if (num3 <= num2)
-					{
-						weapons[num3].VisibleAmmo = true;
-						int num4 = num3 + 1;
-						if (num4 > num2)
-						{
-							break;
-						}
-						num3 = num4;
-						continue;
-					}
-					break;
-				}
-			}
+			for (int i = 1; i < weapons.Length; i++)
+				weapons[i].VisibleAmmo = true;
 		}
 
 		private void InitializeMap()
@@ -510,36 +466,32 @@ namespace VC_Savegame_Editor
 			dataVehiclesView = new DataView();
 			lstPickupAddr = new List<PickupAddress>();
 			lstWeaponAddr = new List<PickupAddress>();
-			DataTable obj = dataPickups;
-			obj.Columns.Add("PType");
-			obj.Columns.Add("CoordX", typeof(float));
-			obj.Columns.Add("CoordY", typeof(float));
-			obj.Columns.Add("CoordZ", typeof(float));
-			obj = dataWeapons;
-			obj.Columns.Add("PType");
-			obj.Columns.Add("CoordX", typeof(float));
-			obj.Columns.Add("CoordY", typeof(float));
-			obj.Columns.Add("CoordZ", typeof(float));
-			obj.Columns.Add("Ammo", typeof(short));
-			obj = dataVehicles;
-			obj.Columns.Add("Type");
-			obj.Columns.Add("CoordX", typeof(float));
-			obj.Columns.Add("CoordY", typeof(float));
-			obj.Columns.Add("CoordZ", typeof(float));
-			obj.Columns.Add("Angle", typeof(float));
-			obj.Columns.Add("Color1", typeof(short));
-			obj.Columns.Add("Color2", typeof(short));
-			obj.Columns.Add("Alarm", typeof(byte));
-			obj.Columns.Add("Locked", typeof(byte));
-			obj.Columns.Add("Owner", typeof(byte));
-			obj.Columns.Add("Available", typeof(short));
-			obj.Columns.Add("VehicleID", typeof(byte));
-			obj.Columns.Add("Address", typeof(int));
-			obj.Columns.Add("ID", typeof(int));
-			obj = dataGangs;
-			obj.Columns.Add("GangCar", typeof(byte));
-			obj.Columns.Add("GangWeapon1", typeof(byte));
-			obj.Columns.Add("GangWeapon2", typeof(byte));
+			dataPickups.Columns.Add("PType");
+			dataPickups.Columns.Add("CoordX", typeof(float));
+			dataPickups.Columns.Add("CoordY", typeof(float));
+			dataPickups.Columns.Add("CoordZ", typeof(float));
+			dataWeapons.Columns.Add("PType");
+			dataWeapons.Columns.Add("CoordX", typeof(float));
+			dataWeapons.Columns.Add("CoordY", typeof(float));
+			dataWeapons.Columns.Add("CoordZ", typeof(float));
+			dataWeapons.Columns.Add("Ammo", typeof(short));
+			dataVehicles.Columns.Add("Type");
+			dataVehicles.Columns.Add("CoordX", typeof(float));
+			dataVehicles.Columns.Add("CoordY", typeof(float));
+			dataVehicles.Columns.Add("CoordZ", typeof(float));
+			dataVehicles.Columns.Add("Angle", typeof(float));
+			dataVehicles.Columns.Add("Color1", typeof(short));
+			dataVehicles.Columns.Add("Color2", typeof(short));
+			dataVehicles.Columns.Add("Alarm", typeof(byte));
+			dataVehicles.Columns.Add("Locked", typeof(byte));
+			dataVehicles.Columns.Add("Owner", typeof(byte));
+			dataVehicles.Columns.Add("Available", typeof(short));
+			dataVehicles.Columns.Add("VehicleID", typeof(byte));
+			dataVehicles.Columns.Add("Address", typeof(int));
+			dataVehicles.Columns.Add("ID", typeof(int));
+			dataGangs.Columns.Add("GangCar", typeof(byte));
+			dataGangs.Columns.Add("GangWeapon1", typeof(byte));
+			dataGangs.Columns.Add("GangWeapon2", typeof(byte));
 		}
 
 		private void InitializeVehicleFilterDialog()
@@ -549,60 +501,22 @@ namespace VC_Savegame_Editor
 			dlgVehicleFilter.cboZone.SelectedIndex = 0;
 			dlgVehicleFilter.zone[0] = new Coord(0f, 0f, 0f);
 			dlgVehicleFilter.zone[1] = new Coord(0f, 0f, 0f);
-			checked
-			{
-				int num = 0;
-				int num2 = DataGridViewComboBoxColumn2.Items.Count - 1;
-				int num3 = num;
-				while (true)
-				{
-					if (num3 <= num2)
-					{
-						dlgVehicleFilter.cboType.Items.Add(RuntimeHelpers.GetObjectValue(DataGridViewComboBoxColumn2.Items[num3]));
-						int num4 = num3 + 1;
-						if (num4 > num2)
-						{
-							break;
-						}
-						num3 = num4;
-						continue;
-					}
-					break;
-				}
-			}
+			for (int i = 0; i < DataGridViewComboBoxColumn2.Items.Count; i++)
+				dlgVehicleFilter.cboType.Items.Add(DataGridViewComboBoxColumn2.Items[i]);
 		}
 
 		private void InitializeGarages()
 		{
 			lstGarageCars = new List<Vehicle>();
 			lstGarageCarTypes = new List<byte>();
-			DefaultGarages = new TreeNode[checked(tvwGarages.Nodes.Count - 1 + 1)];
-			checked
-			{
-				int num = 0;
-				int num2 = tvwGarages.Nodes.Count - 1;
-				int num3 = num;
-				while (true)
-				{
-					if (num3 <= num2)
-					{
-						DefaultGarages[num3] = (TreeNode)tvwGarages.Nodes[num3].Clone();
-						int num4 = num3 + 1;
-						if (num4 > num2)
-						{
-							break;
-						}
-						num3 = num4;
-						continue;
-					}
-					break;
-				}
-				SelectedGarageSlot = -1;
-				lblLoc.Text = "";
-				lblAngle.Text = "";
-				lblAngle2.Text = "";
-				FadeGarageItems(true);
-			}
+			DefaultGarages = new TreeNode[tvwGarages.Nodes.Count];
+			for (int i = 0; i < tvwGarages.Nodes.Count; i++)
+				DefaultGarages[i] = (TreeNode)tvwGarages.Nodes[i].Clone();
+			SelectedGarageSlot = -1;
+			lblLoc.Text = "";
+			lblAngle.Text = "";
+			lblAngle2.Text = "";
+			FadeGarageItems(true);
 		}
     }
 }

@@ -31,7 +31,6 @@ namespace VC_Savegame_Editor
                 colorDialog.ColorPreview.BackColor = colorDialog.ColorBoxes[color].BackColor;
                 if (colorDialog.ShowDialog() == DialogResult.OK)
                     dgvVehicles[e.ColumnIndex, e.RowIndex].Value = colorDialog.SelectedColor;
-                colorDialog = null;
                 e.Cancel = true;
             }
         }
@@ -176,9 +175,9 @@ namespace VC_Savegame_Editor
                     }
                 }
 
-                PanelColor = System.Drawing.Color.FromArgb(checked((int)Math.Round(Math.Sin(PanelStatus / 180d * 3.141592653589793) * 255d)), (int)PanelColor.R, (int)PanelColor.G, (int)PanelColor.B);
-                picCarColor1.Visible = !(PanelColor.A == (int)0xff);
-                picCarColor2.Visible = !(PanelColor.A == (int)0xff);
+                PanelColor = System.Drawing.Color.FromArgb(checked((int)Math.Round(Math.Sin(PanelStatus / 180d * Math.PI) * 255d)), PanelColor.R, PanelColor.G, PanelColor.B);
+                picCarColor1.Visible = !(PanelColor.A == 0xff);
+                picCarColor2.Visible = !(PanelColor.A == 0xff);
                 lblLoc.Refresh();
                 lblAngle.Refresh();
                 lblAngle2.Refresh();
@@ -543,7 +542,6 @@ namespace VC_Savegame_Editor
             }
 
             colorDialog.ColorBoxes[95].Visible = true;
-            colorDialog = null;
         }
 
         private void RemoveGarageNode(string name)
@@ -612,13 +610,12 @@ namespace VC_Savegame_Editor
                     MsgBoxResult ans = Interaction.MsgBox("Do you want to copy the dragged vehicle to this slot?", MsgBoxStyle.Question | MsgBoxStyle.YesNo);
                     if (ans == MsgBoxResult.Yes & !object.Equals(finalNode, sourceNode))
                     {
-                        List<Vehicle> garageCars = lstGarageCars;
-                        Vehicle passedCar = garageCars[vehicleNode];
-                        passedCar.Address = garageCars[destNode].Address;
-                        passedCar.Location = garageCars[destNode].Location;
-                        passedCar.Angle1 = garageCars[destNode].Angle1;
-                        passedCar.Angle2 = garageCars[destNode].Angle2;
-                        garageCars[destNode] = passedCar;
+                        Vehicle passedCar = lstGarageCars[vehicleNode];
+                        passedCar.Address = lstGarageCars[destNode].Address;
+                        passedCar.Location = lstGarageCars[destNode].Location;
+                        passedCar.Angle1 = lstGarageCars[destNode].Angle1;
+                        passedCar.Angle2 = lstGarageCars[destNode].Angle2;
+                        lstGarageCars[destNode] = passedCar;
                         finalNode.Text = mdlMisc.GetVehicleNameByID(passedCar.Type);
                     }
                 }
@@ -682,7 +679,6 @@ namespace VC_Savegame_Editor
             map.picInfo.Visible = true;
             map.picMap.Cursor = Cursors.Cross;
             map.Show();
-            map = null;
         }
 
         private void frmMain_MouseMove(object sender, MouseEventArgs e)
@@ -704,9 +700,9 @@ namespace VC_Savegame_Editor
             if (lstAssets.SelectedIndex > -1)
             {
                 AssetMoney tempAsset = lstAssetMoneys[lstAssets.SelectedIndex];
-                if (object.Equals(RuntimeHelpers.GetObjectValue(sender), numAssetMaxMoney))
+                if (object.Equals(sender, numAssetMaxMoney))
                     tempAsset.MaxMoney = (int)Math.Round(numAssetMaxMoney.Value);
-                if (object.Equals(RuntimeHelpers.GetObjectValue(sender), numAssetDailyMoney))
+                if (object.Equals(sender, numAssetDailyMoney))
                     tempAsset.DailyMoney = (short)Math.Round(numAssetDailyMoney.Value);
                 lstAssetMoneys[lstAssets.SelectedIndex] = tempAsset;
             }
@@ -754,11 +750,8 @@ namespace VC_Savegame_Editor
 		private void Button1_Click(System.Object sender, EventArgs e)
 		{
 			MyProject.Computer.Clipboard.SetText("start");
-			int i=0;
-			int loopTo = ListBox1.Items.Count - 1;
-			for (i = 0; i <= loopTo; i++)
+			for (int i = 0; i < ListBox1.Items.Count; i++)
 			{
-				Microsoft.VisualBasic.MyServices.ClipboardProxy computer = MyProject.Computer.Clipboard;
 				var str1 = MyProject.Computer.Clipboard.GetText() + "\r\n";
 				str1+= ListBox1.Items[i];
 				str1+= " | ";
@@ -769,7 +762,7 @@ namespace VC_Savegame_Editor
 				str1+= lstGarageCars[i].Angle1;
 				str1+= " | ";
 				str1+= lstGarageCars[i].Angle2;
-				computer.SetText(str1);	
+				MyProject.Computer.Clipboard.SetText(str1);
 			}
 			Interaction.MsgBox(ListBox1.SelectedIndex);
 		}

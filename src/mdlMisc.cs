@@ -39,7 +39,7 @@ namespace VC_Savegame_Editor
 
 		public static Color GetColor(int index)
 		{
-			if (index < unchecked(Forms.dlgColorSelection.ColorBoxes.Length) - 1)
+			if (index < Forms.dlgColorSelection.ColorBoxes.Length - 1)
 			{
 				return Forms.dlgColorSelection.ColorBoxes[index].BackColor;
 			}
@@ -78,10 +78,9 @@ namespace VC_Savegame_Editor
 
 		public static Coord LocationToCoord(Point p)
 		{
-			var coord = new Coord(0f, 0f, 0f);
+			var crd = new Coord(0f, 0f, 0f);
 			double wstep = 0.25513539058649437 * ((double)Forms.dlgMap.picMap.Width / Forms.dlgMap.picMap.Image.Width);
 			double hstep = 0.255860010111692 * ((double)Forms.dlgMap.picMap.Height / Forms.dlgMap.picMap.Image.Height);
-			Coord crd = coord;
 			crd.X = p.X;
 			crd.X = (float)(crd.X / wstep);
 			crd.X = (float)(crd.X - 2008.3);
@@ -89,7 +88,7 @@ namespace VC_Savegame_Editor
 			crd.Y = (float)(crd.Y / hstep);
 			crd.Y = crd.Y * -1f;
 			crd.Y = (float)(crd.Y + 2004.1);
-			return coord;
+			return crd;
 		}
 
 		public static string EncodeText(string text)
@@ -140,23 +139,19 @@ namespace VC_Savegame_Editor
 
 		public static float HexToSingle(int value)
 		{
-			byte[] bytes = new byte[4];
-			bytes = BitConverter.GetBytes(value);
+			byte[] bytes = BitConverter.GetBytes(value);
 			return BitConverter.ToSingle(bytes, 0);
 		}
 
 		public static object SingleToHex(float value)
 		{
-			byte[] bytes = new byte[4];
-			bytes = BitConverter.GetBytes(value);
+			byte[] bytes = BitConverter.GetBytes(value);
 			return BitConverter.ToInt32(bytes, 0);
 		}
 
 		public static string GetPickupNameByID(int id)
 		{
-			int i;
-			int loopTo = checked(PickupIDs.Length - 1);
-			for (i = 0; i <= loopTo; i++)
+			for (int i = 0; i < PickupIDs.Length; i++)
 			{
 				if (PickupIDs[i] == id)
 				{
@@ -168,9 +163,7 @@ namespace VC_Savegame_Editor
 
 		public static string GetWeaponNameByID(int id)
 		{
-			int i;
-			int loopTo = checked(WeaponIDs.Length - 1);
-			for (i = 0; i <= loopTo; i++)
+			for (int i = 0; i < WeaponIDs.Length; i++)
 			{
 				if (WeaponIDs[i] == id)
 				{
@@ -182,9 +175,7 @@ namespace VC_Savegame_Editor
 
 		public static int GetWeaponIDByName(string name)
 		{
-			int i;
-			int loopTo = checked(WeaponNames.Length - 1);
-			for (i = 0; i <= loopTo; i++)
+			for (int i = 0; i < WeaponNames.Length; i++)
 			{
 				if (Operators.CompareString(WeaponNames[i], name, false) == 0)
 				{
@@ -196,9 +187,7 @@ namespace VC_Savegame_Editor
 
 		public static string GetVehicleNameByID(int id)
 		{
-			int i;
-			int loopTo = checked(CarIDs.Length - 1);
-			for (i = 0; i <= loopTo; i++)
+			for (int i = 0; i < CarIDs.Length; i++)
 			{
 				if (CarIDs[i] == id)
 				{
@@ -210,9 +199,7 @@ namespace VC_Savegame_Editor
 
 		public static byte GetVehicleIDByName(string name)
 		{
-			int i;
-			int loopTo = checked(CarNames.Length - 1);
-			for (i = 0; i <= loopTo; i++)
+			for (int i = 0; i < CarNames.Length; i++)
 			{
 				if (Operators.CompareString(CarNames[i], name, false) == 0)
 				{
