@@ -61,9 +61,9 @@ namespace VC_Savegame_Editor
 					mdlViceAnimator.CreateSaveFileBitmap(saveName, modified, index);
 					SaveFileSlot slot = sfs[index];
 					slot.Parent = this;
-					slot.Top = index * 30 + 106;
+					slot.Top = index * mdlViceAnimator.ViceSlotHeight + mdlViceAnimator.ViceSaveTop;
 					slot.Tag = index;
-					slot.Left = 92;
+					slot.Left = mdlViceAnimator.ViceSaveLeft;
 					slot.SaveFileName = saveName;
 					if (Operators.CompareString(filePath, "", TextCompare: false) != 0)
 					{
