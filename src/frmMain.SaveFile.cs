@@ -5,7 +5,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Security.Cryptography;
 using VC_Savegame_Editor.My;
-using System.Runtime.CompilerServices;
 using System.Data;
 using Microsoft.VisualBasic.Devices;
 using System.IO;
