@@ -108,71 +108,62 @@ namespace VC_Savegame_Editor
 
 		private void ShowPickupsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			checked
+			float x;
+			float y;
+			dlgMap dlgMap = MyProject.Forms.dlgMap;
+			if (dgvPickups.RowCount == 0)
 			{
-				float x;
-				float y;
-				dlgMap dlgMap = MyProject.Forms.dlgMap;
-				if (dgvPickups.RowCount == 0)
-				{
-					Interaction.MsgBox("There is nothing to show!", MsgBoxStyle.Exclamation);
-					return;
-				}
-				dlgMap.CreateMarks(dgvPickups.RowCount);
-				for (int i = 0; i < dlgMap.marks.Length; i++)
-				{
-					x = Conversions.ToSingle(dgvPickups.Rows[i].Cells[1].Value);
-					y = Conversions.ToSingle(dgvPickups.Rows[i].Cells[2].Value);
-					dlgMap.marks[i].Location = mdlMisc.CoordToLocation(x, y, true);
-					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvPickups.Rows[i].Cells[0].Value));
-				}
-				dlgMap.ShownItems = 0;
-				dlgMap.Show();
+				Interaction.MsgBox("There is nothing to show!", MsgBoxStyle.Exclamation);
+				return;
 			}
+			dlgMap.CreateMarks(dgvPickups.RowCount);
+			for (int i = 0; i < dlgMap.marks.Length; i++)
+			{
+				x = Conversions.ToSingle(dgvPickups.Rows[i].Cells[1].Value);
+				y = Conversions.ToSingle(dgvPickups.Rows[i].Cells[2].Value);
+				dlgMap.marks[i].Location = mdlMisc.CoordToLocation(x, y, true);
+				dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvPickups.Rows[i].Cells[0].Value));
+			}
+			dlgMap.ShownItems = 0;
+			dlgMap.Show();
 		}
 
 		private void ShowCarsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			checked
+			dlgMap dlgMap = MyProject.Forms.dlgMap;
+			if (dgvVehicles.RowCount > 0)
 			{
-				dlgMap dlgMap = MyProject.Forms.dlgMap;
-				if (dgvVehicles.RowCount > 0)
+				dlgMap.CreateMarks(dgvVehicles.RowCount);
+				for (int i = 0; i < dlgMap.marks.Length; i++)
 				{
-					dlgMap.CreateMarks(dgvVehicles.RowCount);
-					for (int i = 0; i < dlgMap.marks.Length; i++)
-					{
-						dlgMap.marks[i].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvVehicles.Rows[i].Cells[1].Value), Conversions.ToDouble(dgvVehicles.Rows[i].Cells[2].Value), true);
-						dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvVehicles.Rows[i].Cells[0].Value));
-					}
-					dlgMap.ShownItems = 1;
-					dlgMap.Show();
+					dlgMap.marks[i].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvVehicles.Rows[i].Cells[1].Value), Conversions.ToDouble(dgvVehicles.Rows[i].Cells[2].Value), true);
+					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvVehicles.Rows[i].Cells[0].Value));
 				}
-				else
-				{
-					Interaction.MsgBox("There is nothing to show!", MsgBoxStyle.Exclamation);
-				}
+				dlgMap.ShownItems = 1;
+				dlgMap.Show();
+			}
+			else
+			{
+				Interaction.MsgBox("There is nothing to show!", MsgBoxStyle.Exclamation);
 			}
 		}
 
 		private void ShowWeaponPickupsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			checked
+			dlgMap dlgMap = MyProject.Forms.dlgMap;
+			if (dgvWeapons.RowCount == 0)
 			{
-				dlgMap dlgMap = MyProject.Forms.dlgMap;
-				if (dgvWeapons.RowCount == 0)
-				{
-					Interaction.MsgBox("There is nothing to show!", MsgBoxStyle.Exclamation);
-					return;
-				}
-				dlgMap.CreateMarks(dgvWeapons.RowCount);
-				for (int i = 0; i < dlgMap.marks.Length; i++)
-				{
-					dlgMap.marks[i].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvWeapons.Rows[i].Cells[1].Value), Conversions.ToDouble(dgvWeapons.Rows[i].Cells[2].Value), true);
-					dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvWeapons.Rows[i].Cells[0].Value));
-				}
-				dlgMap.ShownItems = 2;
-				dlgMap.Show();
+				Interaction.MsgBox("There is nothing to show!", MsgBoxStyle.Exclamation);
+				return;
 			}
+			dlgMap.CreateMarks(dgvWeapons.RowCount);
+			for (int i = 0; i < dlgMap.marks.Length; i++)
+			{
+				dlgMap.marks[i].Location = mdlMisc.CoordToLocation(Conversions.ToDouble(dgvWeapons.Rows[i].Cells[1].Value), Conversions.ToDouble(dgvWeapons.Rows[i].Cells[2].Value), true);
+				dlgMap.ttObjectNames.SetToolTip(dlgMap.marks[i], Conversions.ToString(dgvWeapons.Rows[i].Cells[0].Value));
+			}
+			dlgMap.ShownItems = 2;
+			dlgMap.Show();
 		}
 
 		private void ShowRampagesToolStripMenuItem_Click(object sender, EventArgs e)
