@@ -65,16 +65,17 @@ namespace VC_Savegame_Editor
 				ViceMenu[i] = DrawMenu((i - 1) * ViceSlotHeight);
 		}
 
-		/// <summary>Starts the highlight towards the slot, kept within 0..7.</summary>
+		/// <summary>Starts the highlight towards the slot, kept within 0..7; that slot is the active one from now on.</summary>
 		public static void MoveViceSelection(int slot)
 		{
 			TargetSlot = Math.Max(0, Math.Min(7, slot));
 			if (ActiveSFSlot == -1)
 				HighlightTop = TargetSlot * ViceSlotHeight;
+			ActiveSFSlot = TargetSlot;
 			MyProject.Forms.frmMain.tmrViceAnimator.Enabled = true;
 		}
 
-		/// <summary>One step of the highlight; once there, on to SlotNextTime.</summary>
+		/// <summary>One step of the highlight; once there, SlotNextTime is taken and, if it is a slot, moved on to.</summary>
 		public static void MoveSelection()
 		{
 			int targetTop = TargetSlot * ViceSlotHeight;
@@ -86,15 +87,11 @@ namespace VC_Savegame_Editor
 				return;
 			}
 			MyProject.Forms.frmMain.tmrViceAnimator.Enabled = false;
-			ActiveSFSlot = TargetSlot;
 			ShowMenu(ViceMenu[ActiveSFSlot + 1]);
-			if (SlotNextTime > -1)
-			{
-				int slot = SlotNextTime;
-				SlotNextTime = -1;
-				if (slot != ActiveSFSlot)
-					MoveViceSelection(slot);
-			}
+			int slot = SlotNextTime;
+			SlotNextTime = -1;
+			if (slot > -1 && slot != ActiveSFSlot)
+				MoveViceSelection(slot);
 		}
 
 		private static Bitmap DrawMenu(int highlightTop)
