@@ -24,7 +24,6 @@ namespace VC_Savegame_Editor
 		private static readonly Brush ViceTextBrush = new SolidBrush(Color.FromArgb(140, 200, 255));
 		private static readonly Brush ViceHighlightBrush = new SolidBrush(Color.FromArgb(200, 60, 150));
 		private static Bitmap ViceScreen;
-		private static int TargetSlot;
 		private static int HighlightTop;
 
 		public static void InitializeViceStyle()
@@ -68,17 +67,17 @@ namespace VC_Savegame_Editor
 		/// <summary>Starts the highlight towards the slot, kept within 0..7; that slot is the active one from now on.</summary>
 		public static void MoveViceSelection(int slot)
 		{
-			TargetSlot = Math.Max(0, Math.Min(7, slot));
+			int target = Math.Max(0, Math.Min(7, slot));
 			if (ActiveSFSlot == -1)
-				HighlightTop = TargetSlot * ViceSlotHeight;
-			ActiveSFSlot = TargetSlot;
+				HighlightTop = target * ViceSlotHeight;
+			ActiveSFSlot = target;
 			MyProject.Forms.frmMain.tmrViceAnimator.Enabled = true;
 		}
 
 		/// <summary>One step of the highlight; once there, SlotNextTime is taken and, if it is a slot, moved on to.</summary>
 		public static void MoveSelection()
 		{
-			int targetTop = TargetSlot * ViceSlotHeight;
+			int targetTop = ActiveSFSlot * ViceSlotHeight;
 			HighlightTop += Math.Sign(targetTop - HighlightTop) * Math.Min(ViceStep, Math.Abs(targetTop - HighlightTop));
 			if (HighlightTop != targetTop)
 			{
